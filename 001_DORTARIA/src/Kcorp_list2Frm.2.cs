@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using RemotableObjects;
 using System.Data.OleDb;
 using ComponentFactory.Krypton.Toolkit;
-using CustomTab;
 using DORTARIA.API;
 using System.Data.SqlClient;
 using System.Resources;

@@ -62,11 +62,6 @@ namespace DORTARIA
         /// </summary>
         long CountLen;
         long Len;
-        /// <summary>
-        /// ids holds the comma-joined selected customer ids. stime holds the last quick-range code.
-        /// </summary>
-        string ids, stime;
-        DORTARIA.API.DataBaseConn con;
         //下载
         private void Down(string filename)
         {

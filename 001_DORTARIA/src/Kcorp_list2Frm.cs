@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using CustomTab;
 using DORTARIA.API;
 using System.Data.OleDb;
 using DORTARIA;
@@ -36,6 +35,11 @@ namespace DORTARIA
 
         private DataBaseConn con = new DataBaseConn();
         private DataTable data = new DataTable();
+
+        //筛选条件
+        private string key, sort, source, industry, area, city, state;
+        private string mobile, mail;
+        private OleDbConnection objConn;
 
         public Kcorp_list2Frm()
         {
