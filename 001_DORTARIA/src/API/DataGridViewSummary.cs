@@ -16,7 +16,6 @@ namespace DORTARIA.API
 
         public DataGridViewSummary()
         {
-            summaryRow.Dock = DockStyle.Bottom;
             summaryRow.ReadOnly = true;
             summaryRow.Enabled = false;
             summaryRow.AllowUserToAddRows = false;
@@ -54,6 +53,13 @@ namespace DORTARIA.API
         public Color SummaryRowForeColor { get; set; }
 
         public int Summaryrightwidth { get; set; }
+
+        //汇总行置于表格底部
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            summaryRow.SetBounds(0, ClientSize.Height - summaryRow.Height, ClientSize.Width, summaryRow.Height);
+        }
 
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
@@ -121,6 +127,7 @@ namespace DORTARIA.API
                 header = header && !col.Visible;
             }
             summaryRow.Rows.Add(values);
+            summaryRow.ClearSelection();
             if (SummaryHeaderBold)
             {
                 summaryRow.DefaultCellStyle.Font = new Font(Font, FontStyle.Bold);
