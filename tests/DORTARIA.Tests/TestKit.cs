@@ -110,7 +110,7 @@ namespace DORTARIA.Tests
                     }
                     Action<Form> handle = queue.Count > 0 ? queue.Dequeue() : null;
                     if (handle != null) handle(f);
-                    if (f.Visible && f.Modal) f.DialogResult = DialogResult.Cancel;
+                    if (f.Visible && f.Modal && f.DialogResult == DialogResult.None) f.DialogResult = DialogResult.Cancel;
                 }
                 if (DateTime.Now > deadline)
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (f.Modal) f.DialogResult = DialogResult.Cancel;
