@@ -50,7 +50,7 @@ namespace DORTARIA
             if (System.Text.RegularExpressions.Regex.IsMatch(sort, "^[A-Za-z]+$"))
             {
                 DataTable dt = new DataBaseConn().getDT("select * from x_" + sort);
-                dt.TableName = sort;
+                dt.TableName = "x_" + sort;
                 ds.Tables.Add(dt);
             }
             return ds;
