@@ -109,8 +109,12 @@ namespace DORTARIA.Tests
                         continue;
                     }
                     Action<Form> handle = queue.Count > 0 ? queue.Dequeue() : null;
-                    if (handle != null) handle(f);
-                    if (f.Visible && f.Modal && f.DialogResult == DialogResult.None) f.DialogResult = DialogResult.Cancel;
+                    // posted, so that message boxes the handler raises are answered by later ticks
+                    f.BeginInvoke((MethodInvoker)(() =>
+                    {
+                        if (handle != null) handle(f);
+                        if (f.Visible && f.Modal && f.DialogResult == DialogResult.None) f.DialogResult = DialogResult.Cancel;
+                    }));
                 }
                 if (DateTime.Now > deadline)
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (f.Modal) f.DialogResult = DialogResult.Cancel;
