@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DORTARIA.Tests
+{
+    /// <summary>The customer window's order, shipment, service and payment tabs.</summary>
+    public class TabTests2
+    {
+        static Form Open(string tab)
+        {
+            TestDb.Reset();
+            said.Clear();
+            Ui.SignIn("admin", "admin");
+            Form f = StartTests.Start();
+            var grid = Ui.Get<DataGridView>(f, "dv_grid");
+            grid.CurrentCell = grid.Rows[0].Cells[1];
+            Ui.Call(f, "dv_grid_CellClick", null, null);
+            Ui.Get<TabControl>(f, "mytab").SelectedTab = Ui.Get<TabPage>(f, tab);
+            return f;
+        }
+
+        static readonly List<string> said = new List<string>();
+
+        /// <summary>Fills the dialog's fields and saves; the save's message boxes need a run of their own (the outer run's timer is busy in this handler).</summary>
+        static Action<Form> Fill(params string[] fieldValues)
+        {
+            return d =>
+            {
+                for (int i = 0; i < fieldValues.Length; i += 2) Ui.Get<Control>(d, fieldValues[i]).Text = fieldValues[i + 1];
+                said.AddRange(Ui.Run(() => Ui.Click(d, "btn_save_Click")));
+            };
+        }
+
+        static object Summary(DataGridView grid, int col)
+        {
+            return grid.Controls.OfType<DataGridView>().First().Rows[0].Cells[col].Value;
+        }
+
+        static object Db(string sql) { return TestDb.Scalar(sql); }
+
+        [Theory]
+        [InlineData("sale", "XS", 9)]
+        [InlineData("saleout", "TH", 10)]
+        public void OrderAddEditDeleteKeepsFinanceRow(string t, string prefix, int moneyCol)
+        {
+            using (Form f = Open("tab" + t))
+            {
+                var grid = Ui.Get<DataGridView>(f, "dv_grid" + t);
+                Ui.Run(() => Ui.Click(f, "tm_add" + t + "_Click"), Fill("txtmoney", "100.5", "txtyscode", "Y1"));
+                Ui.Run(() => Ui.Click(f, "tm_add" + t + "_Click"), Fill("txtmoney", "200"));
+                string code = (string)grid.Rows[1].Cells[1].Value;
+                Assert.StartsWith(prefix, code);
+                Assert.NotEqual(code, grid.Rows[0].Cells[1].Value);
+                Assert.Equal("300.50", Summary(grid, moneyCol));
+                string fin = "select finance_money||'/'||finance_corp||'/'||finance_state from x_finance where finance_sort='" + t + "' and finance_chittycode='" + code + "'";
+                Assert.Equal("100.5/2/1", Db(fin));
+                Assert.Equal("李娜/admin/1", Db("select " + t + "_linkman||'/'||" + t + "_mademan||'/'||" + t + "_man from x_" + t + " where " + t + "_code='" + code + "'"));
+
+                grid.CurrentCell = grid.Rows[1].Cells[1];
+                string ys = null;
+                Ui.Run(() => Ui.Click(f, "tm_update" + t + "_Click"), d => { ys = Ui.Get<TextBox>(d, "txtyscode").Text; Fill("txtmoney", "150")(d); });
+                Assert.Equal("Y1", ys);
+                Assert.Equal("150.0/2/1", Db(fin));
+                Assert.Equal("350.00", Summary(grid, moneyCol));
+
+                grid.CurrentCell = grid.Rows[1].Cells[1];
+                Ui.Run(() => Ui.Click(f, "tm_del" + t + "_Click"));
+                Assert.Null(Db(fin));
+                Assert.Equal(1, grid.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void ServiceAddEditDelete()
+        {
+            using (Form f = Open("tabservice"))
+            {
+                var grid = Ui.Get<DataGridView>(f, "dv_gridservice");
+                Ui.Run(() => Ui.Click(f, "tm_addservice_Click"), Fill("txttitle", "无法开机", "txtcontent", "上门"));
+                Assert.Equal("无法开机/未处理/一般", string.Join("/", grid.Rows[0].Cells[5].Value, grid.Rows[0].Cells[6].Value, grid.Rows[0].Cells[3].Value));
+                grid.CurrentCell = grid.Rows[0].Cells[1];
+                Ui.Run(() => Ui.Click(f, "tm_updateservice_Click"), d => { Ui.Get<RadioButton>(d, "rbstate3").Checked = true; Ui.Get<RadioButton>(d, "rbmain2").Checked = true; Fill()(d); });
+                Assert.Equal("3/2/上门/admin/2", Db("select service_state||'/'||service_main||'/'||service_content||'/'||service_oper||'/'||service_corp from x_service"));
+                Assert.Equal("已完成", grid.Rows[0].Cells[6].Value);
+                Ui.Run(() => Ui.Click(f, "tm_delservice_Click"));
+                Assert.Equal(0L, Db("select count(*) from x_service"));
+            }
+        }
+
+        [Fact]
+        public void IncomeAddEditDeleteWithTotal()
+        {
+            using (Form f = Open("tabpayout"))
+            {
+                var grid = Ui.Get<DataGridView>(f, "dv_gridincome");
+                Ui.Run(() => Ui.Click(f, "tm_addincome_Click"), Fill("txtname", "招待费", "txtmoney", "80"));
+                Ui.Run(() => Ui.Click(f, "tm_addincome_Click"), Fill("txtname", "运费", "txtmoney", "20.25"));
+                Assert.Equal("100.25", Summary(grid, 3));
+                Assert.Equal("费用支出", grid.Rows[0].Cells[2].Value);
+                grid.CurrentCell = grid.Rows[0].Cells[1];
+                Ui.Run(() => Ui.Click(f, "tm_updateincome_Click"), Fill("txtmoney", "30"));
+                Assert.Equal("运费/30.0/2/1/2", Db("select income_name||'/'||income_money||'/'||income_sort||'/'||income_corpsort||'/'||income_corp from x_income order by income_id desc"));
+                Assert.Equal("110.00", Summary(grid, 3));
+                Ui.Run(() => Ui.Click(f, "tm_delincome_Click"));
+                Assert.Equal(1L, Db("select count(*) from x_income"));
+            }
+        }
+
+        [Fact]
+        public void RefusalsAuditedOrderHandledServiceAndRequiredFields()
+        {
+            using (Form f = Open("tabsale"))
+            {
+                Ui.Run(() => Ui.Click(f, "tm_addsale_Click"), Fill("txtmoney", ""));
+                Ui.Run(() => Ui.Click(f, "tm_addsale_Click"), Fill("txtmoney", "100"));
+                TestDb.Exec("update x_Sale set Sale_tally=2");
+                Ui.Call(f, "dv_grid_CellClick", null, null);
+                Assert.Equal(new[] { "已经审核，不能删除!" }, Ui.Run(() => Ui.Click(f, "tm_delsale_Click")));
+                Assert.Equal(1L, Db("select count(*) from x_finance where finance_sort='sale'"));
+                bool canSave = true;
+                Ui.Run(() => Ui.Click(f, "tm_updatesale_Click"), d => canSave = Ui.Get<Button>(d, "btn_save").Enabled);
+                Assert.False(canSave);
+
+                Ui.Get<TabControl>(f, "mytab").SelectedTab = Ui.Get<TabPage>(f, "tabsaleout");
+                Ui.Run(() => Ui.Click(f, "tm_addsaleout_Click"), Fill("txtmoney", "50"));
+                TestDb.Exec("update x_Saleout set Saleout_tally=2");
+                Ui.Call(f, "dv_grid_CellClick", null, null);
+                Assert.Equal(new[] { "不能删除!" }, Ui.Run(() => Ui.Click(f, "tm_delsaleout_Click")));
+                Assert.Equal(1L, Db("select count(*) from x_Saleout"));
+
+                Ui.Get<TabControl>(f, "mytab").SelectedTab = Ui.Get<TabPage>(f, "tabservice");
+                Ui.Run(() => Ui.Click(f, "tm_addservice_Click"), Fill());
+                Ui.Run(() => Ui.Click(f, "tm_addservice_Click"), Fill("txttitle", "维修"));
+                TestDb.Exec("insert into x_handle(handle_service,handle_title) select service_id,'已派人' from x_service");
+                Assert.Contains("此服务下有处理记录,不能删除,如需删除，请先删除处理记录！", Ui.Run(() => Ui.Click(f, "tm_delservice_Click")));
+                Assert.Equal(1L, Db("select count(*) from x_service"));
+
+                Ui.Get<TabControl>(f, "mytab").SelectedTab = Ui.Get<TabPage>(f, "tabpayout");
+                Ui.Run(() => Ui.Click(f, "tm_addincome_Click"), Fill("txtmoney", "5"));
+                Ui.Run(() => Ui.Click(f, "tm_addincome_Click"), Fill("txtname", "x", "txtmoney", "abc"));
+                Assert.Equal(0L, Db("select count(*) from x_income"));
+                Assert.Equal(new[] { "请输入正确的销售金额!", "请输入服务主题!", "请输入名称!", "请输入正确的金额!" }, said.Where(m => m.StartsWith("请")));
+            }
+        }
+    }
+}
