@@ -507,8 +507,7 @@ namespace DORTARIA
             DialogResult dr = ff.ShowDialog();
             if (dr == DialogResult.OK)
             {
-                // After an edit this calls BindData, not BindData_service.
-                BindData();
+                BindData_service();
             }
         }
 

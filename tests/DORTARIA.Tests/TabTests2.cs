@@ -24,13 +24,13 @@ namespace DORTARIA.Tests
 
         static readonly List<string> said = new List<string>();
 
-        /// <summary>Fills the dialog's fields and saves; the save's message boxes need a run of their own (the outer run's timer is busy in this handler).</summary>
+        /// <summary>Fills the dialog's fields and saves.</summary>
         static Action<Form> Fill(params string[] fieldValues)
         {
             return d =>
             {
                 for (int i = 0; i < fieldValues.Length; i += 2) Ui.Get<Control>(d, fieldValues[i]).Text = fieldValues[i + 1];
-                said.AddRange(Ui.Run(() => Ui.Click(d, "btn_save_Click")));
+                Ui.Click(d, "btn_save_Click");
             };
         }
 
@@ -114,7 +114,7 @@ namespace DORTARIA.Tests
         {
             using (Form f = Open("tabsale"))
             {
-                Ui.Run(() => Ui.Click(f, "tm_addsale_Click"), Fill("txtmoney", ""));
+                said.AddRange(Ui.Run(() => Ui.Click(f, "tm_addsale_Click"), Fill("txtmoney", "")));
                 Ui.Run(() => Ui.Click(f, "tm_addsale_Click"), Fill("txtmoney", "100"));
                 TestDb.Exec("update x_Sale set Sale_tally=2");
                 Ui.Call(f, "dv_grid_CellClick", null, null);
@@ -132,17 +132,17 @@ namespace DORTARIA.Tests
                 Assert.Equal(1L, Db("select count(*) from x_Saleout"));
 
                 Ui.Get<TabControl>(f, "mytab").SelectedTab = Ui.Get<TabPage>(f, "tabservice");
-                Ui.Run(() => Ui.Click(f, "tm_addservice_Click"), Fill());
+                said.AddRange(Ui.Run(() => Ui.Click(f, "tm_addservice_Click"), Fill()));
                 Ui.Run(() => Ui.Click(f, "tm_addservice_Click"), Fill("txttitle", "维修"));
                 TestDb.Exec("insert into x_handle(handle_service,handle_title) select service_id,'已派人' from x_service");
                 Assert.Contains("此服务下有处理记录,不能删除,如需删除，请先删除处理记录！", Ui.Run(() => Ui.Click(f, "tm_delservice_Click")));
                 Assert.Equal(1L, Db("select count(*) from x_service"));
 
                 Ui.Get<TabControl>(f, "mytab").SelectedTab = Ui.Get<TabPage>(f, "tabpayout");
-                Ui.Run(() => Ui.Click(f, "tm_addincome_Click"), Fill("txtmoney", "5"));
-                Ui.Run(() => Ui.Click(f, "tm_addincome_Click"), Fill("txtname", "x", "txtmoney", "abc"));
+                said.AddRange(Ui.Run(() => Ui.Click(f, "tm_addincome_Click"), Fill("txtmoney", "5")));
+                said.AddRange(Ui.Run(() => Ui.Click(f, "tm_addincome_Click"), Fill("txtname", "x", "txtmoney", "abc")));
                 Assert.Equal(0L, Db("select count(*) from x_income"));
-                Assert.Equal(new[] { "请输入正确的销售金额!", "请输入服务主题!", "请输入名称!", "请输入正确的金额!" }, said.Where(m => m.StartsWith("请")));
+                Assert.Equal(new[] { "请输入正确的销售金额!", "请输入服务主题!", "请输入名称!", "请输入正确的金额!" }, said);
             }
         }
     }
