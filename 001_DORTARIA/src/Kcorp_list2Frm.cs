@@ -857,7 +857,15 @@ namespace DORTARIA
             if (mail != "")
             {
                 mail = mail.Substring(0, mail.Length - 1);
-                System.Diagnostics.Process.Start("mailto:" + mail + "?subject=");
+                try
+                {
+                    System.Diagnostics.Process.Start("mailto:" + mail + "?subject=");
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                    //Mono 不把网址交给桌面程序打开，直接调用 xdg-open
+                    System.Diagnostics.Process.Start("xdg-open", "\"mailto:" + mail + "?subject=\"");
+                }
             }
         }
 
