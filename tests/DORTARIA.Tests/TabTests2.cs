@@ -78,12 +78,16 @@ namespace DORTARIA.Tests
         {
             using (Form f = Open("tabservice"))
             {
+                // the second customer: an edit must keep showing its services
+                var list = Ui.Get<DataGridView>(f, "dv_grid");
+                list.CurrentCell = list.Rows[1].Cells[1];
+                Ui.Call(f, "dv_grid_CellClick", null, null);
                 var grid = Ui.Get<DataGridView>(f, "dv_gridservice");
                 Ui.Run(() => Ui.Click(f, "tm_addservice_Click"), Fill("txttitle", "无法开机", "txtcontent", "上门"));
                 Assert.Equal("无法开机/未处理/一般", string.Join("/", grid.Rows[0].Cells[5].Value, grid.Rows[0].Cells[6].Value, grid.Rows[0].Cells[3].Value));
                 grid.CurrentCell = grid.Rows[0].Cells[1];
                 Ui.Run(() => Ui.Click(f, "tm_updateservice_Click"), d => { Ui.Get<RadioButton>(d, "rbstate3").Checked = true; Ui.Get<RadioButton>(d, "rbmain2").Checked = true; Fill()(d); });
-                Assert.Equal("3/2/上门/admin/2", Db("select service_state||'/'||service_main||'/'||service_content||'/'||service_oper||'/'||service_corp from x_service"));
+                Assert.Equal("3/2/上门/admin/1", Db("select service_state||'/'||service_main||'/'||service_content||'/'||service_oper||'/'||service_corp from x_service"));
                 Assert.Equal("已完成", grid.Rows[0].Cells[6].Value);
                 Ui.Run(() => Ui.Click(f, "tm_delservice_Click"));
                 Assert.Equal(0L, Db("select count(*) from x_service"));
