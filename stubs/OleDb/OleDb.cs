@@ -5,7 +5,7 @@
 // and each command text has the few T-SQL forms the program uses turned into SQLite:
 //   select top N ...            -> select ... limit N (also inside a parenthesised sub-select)
 //   convert(decimal(p,s),x)     -> tsql_decimal(s,x): x as a number rounded to s places (NULL stays NULL, '' is 0)
-//   datediff(day,a,b)           -> tsql_datediff('day',a,b): whole days from a to b (also month, year, hour, minute, second)
+//   datediff(day,a,b)           -> tsql_datediff('day',a,b): whole calendar days from a to b
 //   getdate()                   -> datetime('now','localtime')
 //   isnull(a,b) / len(x)        -> ifnull(a,b) / length(x)
 //   1=1and (number then word)   -> 1=1 and
@@ -282,7 +282,7 @@ namespace System.Data.OleDb
         }
     }
 
-    /// <summary>tsql_datediff(part, a, b): boundaries of part crossed from a to b, as T-SQL's DATEDIFF (day counts calendar days).</summary>
+    /// <summary>tsql_datediff('day', a, b): calendar days from a to b, as T-SQL's DATEDIFF(day, a, b).</summary>
     [SqliteFunction(Name = "tsql_datediff", Arguments = 3, FuncType = FunctionType.Scalar)]
     sealed class TSqlDateDiff : SqliteFunction
     {
@@ -291,16 +291,8 @@ namespace System.Data.OleDb
             DateTime? a = TSql.Date(args[1]), b = TSql.Date(args[2]);
             if (a == null || b == null) return DBNull.Value;
             DateTime x = a.Value, y = b.Value;
-            switch (Convert.ToString(args[0]).ToLowerInvariant())
-            {
-                case "year": case "yy": case "yyyy": return (long)(y.Year - x.Year);
-                case "month": case "mm": case "m": return (long)((y.Year - x.Year) * 12 + y.Month - x.Month);
-                case "day": case "dd": case "d": return (long)(y.Date - x.Date).TotalDays;
-                case "hour": case "hh": return (long)(y.Date.AddHours(y.Hour) - x.Date.AddHours(x.Hour)).TotalHours;
-                case "minute": case "mi": case "n": return (long)(new DateTime(y.Year, y.Month, y.Day, y.Hour, y.Minute, 0) - new DateTime(x.Year, x.Month, x.Day, x.Hour, x.Minute, 0)).TotalMinutes;
-                case "second": case "ss": case "s": return (long)(new DateTime(y.Year, y.Month, y.Day, y.Hour, y.Minute, y.Second) - new DateTime(x.Year, x.Month, x.Day, x.Hour, x.Minute, x.Second)).TotalSeconds;
-                default: return DBNull.Value;
-            }
+            if (Convert.ToString(args[0]).ToLowerInvariant() != "day") return DBNull.Value;
+            return (long)(y.Date - x.Date).TotalDays;
         }
     }
 }
