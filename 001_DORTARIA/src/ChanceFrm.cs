@@ -46,7 +46,7 @@ namespace DORTARIA
             ddlman.DataSource = staff;
             if (code == "")
             {
-                txtcode.Text = newcode();
+                txtcode.Text = con.NewCode("JH", "x_chance", "chance_code");
                 txtlinkman.Text = linkman;
                 txtmobile.Text = mobile;
                 txtadd.Text = add;
@@ -55,7 +55,7 @@ namespace DORTARIA
                 ddlman.SelectedValue = Convert.ChangeType(Login.MainUid, staff.Columns["staff_id"].DataType);
                 return;
             }
-            DataTable dt = getchance(code);
+            DataTable dt = con.getDT("select * from x_chance where chance_code=?", code);
             if (dt.Rows.Count == 0)
             {
                 return;
@@ -79,31 +79,6 @@ namespace DORTARIA
             txtremark.Text = dr["chance_remark"].ToString();
         }
 
-        DataTable getchance(string chancecode)
-        {
-            DataTable dt = new DataTable();
-            using (OleDbDataAdapter da = new OleDbDataAdapter("select * from x_chance where chance_code=?", con.GetConnectionString()))
-            {
-                da.SelectCommand.Parameters.AddWithValue("?", chancecode);
-                da.Fill(dt);
-            }
-            return dt;
-        }
-
-        /// <summary>
-        /// 生成单号：JH+时间，已存在时再加序号
-        /// </summary>
-        string newcode()
-        {
-            string basecode = "JH" + DateTime.Now.ToString("yyyyMMddHHmmss");
-            string c = basecode;
-            for (int i = 1; getchance(c).Rows.Count > 0; i++)
-            {
-                c = basecode + i;
-            }
-            return c;
-        }
-
         private void btn_save_Click(object sender, EventArgs e)
         {
             if (txttitle.Text.Trim() == "")
@@ -120,9 +95,9 @@ namespace DORTARIA
                 return;
             }
             // 打开窗口后单号被别人占用时重新生成
-            if (code == "" && getchance(txtcode.Text).Rows.Count > 0)
+            if (code == "" && con.getDT("select * from x_chance where chance_code=?", txtcode.Text).Rows.Count > 0)
             {
-                txtcode.Text = newcode();
+                txtcode.Text = con.NewCode("JH", "x_chance", "chance_code");
             }
             string sql = code == ""
                 ? "insert into x_chance(chance_title,chance_linkman,chance_mobile,chance_add,chance_source,chance_phase,chance_main,chance_money,chance_yjqdtime,chance_man,chance_remark,chance_code,chance_kcorp,chance_mademan,chance_addtime) values(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)"

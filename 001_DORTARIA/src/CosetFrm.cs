@@ -24,11 +24,7 @@ namespace DORTARIA
 
         private void CosetFrm_Load(object sender, EventArgs e)
         {
-            using (OleDbDataAdapter da = new OleDbDataAdapter("select co_id,co_text,co_yes from x_column where co_sort=? order by co_id", con.GetConnectionString()))
-            {
-                da.SelectCommand.Parameters.AddWithValue("?", sort);
-                da.Fill(dt);
-            }
+            dt = con.getDT("select co_id,co_text,co_yes from x_column where co_sort=? order by co_id", sort);
             foreach (DataRow dr in dt.Rows)
             {
                 clbcolumn.Items.Add(dr["co_text"].ToString(), dr["co_yes"].ToString() == "1");

@@ -39,12 +39,7 @@ namespace DORTARIA
 
         void getdata()
         {
-            DataTable dt = new DataTable();
-            using (OleDbDataAdapter da = new OleDbDataAdapter("select * from x_income where income_id=?", con.GetConnectionString()))
-            {
-                da.SelectCommand.Parameters.AddWithValue("?", id);
-                da.Fill(dt);
-            }
+            DataTable dt = con.getDT("select * from x_income where income_id=?", id);
             if (dt.Rows.Count == 0)
             {
                 return;

@@ -46,12 +46,7 @@ namespace DORTARIA
                 ddlman.SelectedValue = Convert.ChangeType(Login.MainUid, staff.Columns["staff_id"].DataType);
                 return;
             }
-            DataTable dt = new DataTable();
-            using (OleDbDataAdapter da = new OleDbDataAdapter("select * from x_link where link_id=?", con.GetConnectionString()))
-            {
-                da.SelectCommand.Parameters.AddWithValue("?", id);
-                da.Fill(dt);
-            }
+            DataTable dt = con.getDT("select * from x_link where link_id=?", id);
             if (dt.Rows.Count == 0)
             {
                 return;

@@ -30,12 +30,7 @@ namespace DORTARIA
             {
                 return;
             }
-            DataTable dt = new DataTable();
-            using (OleDbDataAdapter da = new OleDbDataAdapter("select * from x_linkman where linkman_id=?", con.GetConnectionString()))
-            {
-                da.SelectCommand.Parameters.AddWithValue("?", id);
-                da.Fill(dt);
-            }
+            DataTable dt = con.getDT("select * from x_linkman where linkman_id=?", id);
             if (dt.Rows.Count == 0)
             {
                 return;

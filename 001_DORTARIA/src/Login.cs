@@ -42,13 +42,7 @@ namespace DORTARIA
                 MessageBox.Show("请输入用户名和密码!");
                 return;
             }
-            DataTable dt = new DataTable();
-            using (OleDbDataAdapter da = new OleDbDataAdapter("select a.*,b.* from x_staff a left join x_role b on a.staff_role=b.role_id where a.staff_name=? and a.staff_pwd=?", con.GetConnectionString()))
-            {
-                da.SelectCommand.Parameters.AddWithValue("?", txtname.Text.Trim());
-                da.SelectCommand.Parameters.AddWithValue("?", txtpwd.Text);
-                da.Fill(dt);
-            }
+            DataTable dt = con.getDT("select a.*,b.* from x_staff a left join x_role b on a.staff_role=b.role_id where a.staff_name=? and a.staff_pwd=?", txtname.Text.Trim(), txtpwd.Text);
             if (dt.Rows.Count == 0)
             {
                 MessageBox.Show("用户名或密码错误!");
@@ -68,16 +62,9 @@ namespace DORTARIA
             }
             //同部门员工
             MainUids = MainUid;
-            using (OleDbDataAdapter da = new OleDbDataAdapter("select staff_id from x_staff where staff_dept=? and staff_id<>?", con.GetConnectionString()))
+            foreach (DataRow row in con.getDT("select staff_id from x_staff where staff_dept=? and staff_id<>?", dr["staff_dept"].ToString(), MainUid).Rows)
             {
-                da.SelectCommand.Parameters.AddWithValue("?", dr["staff_dept"].ToString());
-                da.SelectCommand.Parameters.AddWithValue("?", MainUid);
-                DataTable dept = new DataTable();
-                da.Fill(dept);
-                foreach (DataRow row in dept.Rows)
-                {
-                    MainUids += "," + row["staff_id"];
-                }
+                MainUids += "," + row["staff_id"];
             }
             this.DialogResult = DialogResult.OK;
         }

@@ -47,12 +47,7 @@ namespace DORTARIA
                 ddlman.SelectedValue = Convert.ChangeType(Login.MainUid, staff.Columns["staff_id"].DataType);
                 return;
             }
-            DataTable dt = new DataTable();
-            using (OleDbDataAdapter da = new OleDbDataAdapter("select * from x_pact where pact_id=?", con.GetConnectionString()))
-            {
-                da.SelectCommand.Parameters.AddWithValue("?", id);
-                da.Fill(dt);
-            }
+            DataTable dt = con.getDT("select * from x_pact where pact_id=?", id);
             if (dt.Rows.Count == 0)
             {
                 return;
@@ -106,13 +101,7 @@ namespace DORTARIA
                 return;
             }
             // 编号被其他合同占用时不保存
-            DataTable dt = new DataTable();
-            using (OleDbDataAdapter da = new OleDbDataAdapter("select pact_id from x_pact where pact_code=? and pact_id<>?", con.GetConnectionString()))
-            {
-                da.SelectCommand.Parameters.AddWithValue("?", txtcode.Text.Trim());
-                da.SelectCommand.Parameters.AddWithValue("?", id);
-                da.Fill(dt);
-            }
+            DataTable dt = con.getDT("select pact_id from x_pact where pact_code=? and pact_id<>?", txtcode.Text.Trim(), id);
             if (dt.Rows.Count > 0)
             {
                 MessageBox.Show("合同编号已存在!");

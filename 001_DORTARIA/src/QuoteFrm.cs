@@ -45,7 +45,7 @@ namespace DORTARIA
             ddlman.DataSource = staff;
             if (code == "")
             {
-                txtcode.Text = newcode();
+                txtcode.Text = con.NewCode("BJ", "x_quote", "quote_code");
                 txtlinkman.Text = linkman;
                 txtmobile.Text = mobile;
                 txtadd.Text = add;
@@ -54,7 +54,7 @@ namespace DORTARIA
                 ddlman.SelectedValue = Convert.ChangeType(Login.MainUid, staff.Columns["staff_id"].DataType);
                 return;
             }
-            DataTable dt = getquote(code);
+            DataTable dt = con.getDT("select * from x_quote where quote_code=?", code);
             if (dt.Rows.Count == 0)
             {
                 return;
@@ -81,31 +81,6 @@ namespace DORTARIA
             txtremark.Text = dr["quote_remark"].ToString();
         }
 
-        DataTable getquote(string quotecode)
-        {
-            DataTable dt = new DataTable();
-            using (OleDbDataAdapter da = new OleDbDataAdapter("select * from x_quote where quote_code=?", con.GetConnectionString()))
-            {
-                da.SelectCommand.Parameters.AddWithValue("?", quotecode);
-                da.Fill(dt);
-            }
-            return dt;
-        }
-
-        /// <summary>
-        /// 生成单号：BJ+时间，已存在时再加序号
-        /// </summary>
-        string newcode()
-        {
-            string basecode = "BJ" + DateTime.Now.ToString("yyyyMMddHHmmss");
-            string c = basecode;
-            for (int i = 1; getquote(c).Rows.Count > 0; i++)
-            {
-                c = basecode + i;
-            }
-            return c;
-        }
-
         private void btn_save_Click(object sender, EventArgs e)
         {
             if (txttitle.Text.Trim() == "")
@@ -121,9 +96,9 @@ namespace DORTARIA
                 txtmoney.Focus();
                 return;
             }
-            if (code == "" && getquote(txtcode.Text).Rows.Count > 0)
+            if (code == "" && con.getDT("select * from x_quote where quote_code=?", txtcode.Text).Rows.Count > 0)
             {
-                txtcode.Text = newcode();
+                txtcode.Text = con.NewCode("BJ", "x_quote", "quote_code");
             }
             string sql = code == ""
                 ? "insert into x_quote(quote_title,quote_linkman,quote_mobile,quote_add,quote_yscode,quote_transportsort,quote_paysort,quote_money,quote_state,quote_man,quote_remark,quote_code,quote_kcorp,quote_mademan,quote_addtime) values(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)"

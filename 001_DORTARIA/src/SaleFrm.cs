@@ -55,7 +55,7 @@ namespace DORTARIA
             lbcorpname.Text = corpname;
             if (isadd)
             {
-                code = newcode();
+                code = con.NewCode("XS", "x_Sale", "Sale_code");
                 txtlinkman.Text = linkman;
                 txtmobile.Text = mobile;
                 txtadd.Text = add;
@@ -69,34 +69,9 @@ namespace DORTARIA
             lbcode.Text = code;
         }
 
-        DataTable getDT(string sql, object value)
-        {
-            DataTable dt = new DataTable();
-            using (OleDbDataAdapter da = new OleDbDataAdapter(sql, con.GetConnectionString()))
-            {
-                da.SelectCommand.Parameters.AddWithValue("?", value);
-                da.Fill(dt);
-            }
-            return dt;
-        }
-
-        /// <summary>
-        /// 新单号 XS+时间，已被占用时加序号
-        /// </summary>
-        string newcode()
-        {
-            string basecode = "XS" + DateTime.Now.ToString("yyyyMMddHHmmss");
-            string s = basecode;
-            for (int i = 1; getDT("select Sale_id from x_Sale where Sale_code=?", s).Rows.Count > 0; i++)
-            {
-                s = basecode + "-" + i;
-            }
-            return s;
-        }
-
         void getdata()
         {
-            DataTable dt = getDT("select * from x_Sale where Sale_code=?", code);
+            DataTable dt = con.getDT("select * from x_Sale where Sale_code=?", code);
             if (dt.Rows.Count == 0)
             {
                 return;

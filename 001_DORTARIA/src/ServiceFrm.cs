@@ -40,12 +40,7 @@ namespace DORTARIA
 
         void getdata()
         {
-            DataTable dt = new DataTable();
-            using (OleDbDataAdapter da = new OleDbDataAdapter("select * from x_service where service_id=?", con.GetConnectionString()))
-            {
-                da.SelectCommand.Parameters.AddWithValue("?", id);
-                da.Fill(dt);
-            }
+            DataTable dt = con.getDT("select * from x_service where service_id=?", id);
             if (dt.Rows.Count == 0)
             {
                 return;

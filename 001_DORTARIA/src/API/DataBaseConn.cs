@@ -44,6 +44,37 @@ namespace DORTARIA.API
         }
 
         /// <summary>
+        /// 带参数的查询：values 依次绑定 SQL 中的 ?
+        /// </summary>
+        public DataTable getDT(string sql, params object[] values)
+        {
+            DataTable dt = new DataTable();
+            using (OleDbDataAdapter da = new OleDbDataAdapter(sql, GetConnectionString()))
+            {
+                foreach (object value in values)
+                {
+                    da.SelectCommand.Parameters.AddWithValue("?", value);
+                }
+                da.Fill(dt);
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// 新单号：前缀+时间，table 的 column 中已有时再加 -序号
+        /// </summary>
+        public string NewCode(string prefix, string table, string column)
+        {
+            string basecode = prefix + System.DateTime.Now.ToString("yyyyMMddHHmmss");
+            string code = basecode;
+            for (int i = 1; getDT("select " + column + " from " + table + " where " + column + "=?", code).Rows.Count > 0; i++)
+            {
+                code = basecode + "-" + i;
+            }
+            return code;
+        }
+
+        /// <summary>
         /// 执行SQL，返回影响的行数
         /// </summary>
         public int getExec(string sql)
