@@ -36,13 +36,6 @@ namespace DORTARIA.Tests
 
         static T Get<T>(Form d, string name) { return Ui.Get<T>(d, name); }
 
-        static string Root()
-        {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "stubs"))) dir = Path.GetDirectoryName(dir.TrimEnd('/'));
-            return dir;
-        }
-
         [Fact]
         public void AddEditAndViewOnlyCustomer()
         {
@@ -153,7 +146,7 @@ namespace DORTARIA.Tests
         {
             TestDb.Reset();
             string log = Path.GetTempFileName();
-            var gateway = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Root(), "stubs", "sms", "sms_gateway.py") + "\" 8086 \"" + log + "\"") { UseShellExecute = false });
+            var gateway = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(StartTests.Root(), "stubs", "sms", "sms_gateway.py") + "\" 8086 \"" + log + "\"") { UseShellExecute = false });
             try
             {
                 for (int i = 0; i < 50; i++)
@@ -194,7 +187,7 @@ namespace DORTARIA.Tests
             TestDb.Reset();
             string log = Path.Combine(Path.GetTempPath(), "xdg-open-" + Guid.NewGuid() + ".log");
             Environment.SetEnvironmentVariable("XDG_OPEN_LOG", log);
-            Environment.SetEnvironmentVariable("PATH", Path.Combine(Root(), "stubs", "xdg-open") + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(StartTests.Root(), "stubs", "xdg-open") + ":" + Environment.GetEnvironmentVariable("PATH"));
             using (Form f = Open())
             {
                 Select(f, "KH001", "KH002");

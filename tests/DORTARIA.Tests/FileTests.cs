@@ -78,32 +78,18 @@ namespace DORTARIA.Tests
             }
         }
 
-        static Form OpenCustomer(string tab)
-        {
-            Form f = StartTests.Start();
-            var grid = Ui.Get<DataGridView>(f, "dv_grid");
-            grid.CurrentCell = grid.Rows[0].Cells[1];
-            Ui.Call(f, "dv_grid_CellClick", null, null);
-            Ui.Get<TabControl>(f, "mytab").SelectedTab = Ui.Get<TabPage>(f, tab);
-            return f;
-        }
-
         [Fact]
         public void CustomerFileAttachOpenAndRemove()
         {
             // 打开程序的替身：PATH 最前放一个把参数记入 $XDG_OPEN_LOG 的 xdg-open
-            string bin = Path.Combine(Path.GetTempPath(), "xdg-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(bin);
-            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> \"$XDG_OPEN_LOG\"\n");
-            Process.Start("chmod", "+x " + bin + "/xdg-open").WaitForExit();
-            string log = Path.Combine(bin, "log");
-            Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
+            string log = Path.Combine(Path.GetTempPath(), "xdg-open-" + Guid.NewGuid().ToString("N") + ".log");
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(StartTests.Root(), "stubs", "xdg-open") + ":" + Environment.GetEnvironmentVariable("PATH"));
             Environment.SetEnvironmentVariable("XDG_OPEN_LOG", log);
 
             TestDb.Reset();
             Ui.SignIn("admin", "admin");
             using (var srv = new Server())
-            using (Form f = OpenCustomer("tabcorpfile"))
+            using (Form f = StartTests.StartOnTab("tabcorpfile"))
             {
                 byte[] data = Bytes(100000);
                 File.WriteAllBytes(Path.Combine(srv.Files, "说明.txt"), data);
@@ -134,7 +120,7 @@ namespace DORTARIA.Tests
                 Assert.Equal(0L, TestDb.Scalar("select count(*) from x_corpfile"));
                 Assert.Equal(1L, TestDb.Scalar("select count(*) from x_file"));
             }
-            Directory.Delete(bin, true);
+            File.Delete(log);
         }
 
         [Fact]
@@ -143,7 +129,7 @@ namespace DORTARIA.Tests
             TestDb.Reset();
             Ui.SignIn("admin", "admin");
             using (var srv = new Server())
-            using (Form f = OpenCustomer("tabchance"))
+            using (Form f = StartTests.StartOnTab("tabchance"))
             {
                 string corp = Ui.Get<TextBox>(f, "txtunid").Text;
                 TestDb.Exec("insert into x_pact(pact_file,pact_code,pact_name,pact_corp,pact_money,pact_billmoney,pact_state) values('合同.doc','HT1','有文件'," + corp + ",100,0,1),('无此文件.doc','HT2','无文件'," + corp + ",100,0,1)");

@@ -15,6 +15,25 @@ namespace DORTARIA.Tests
             return f;
         }
 
+        /// <summary>Opens the customer window, clicks the first customer and selects the tab.</summary>
+        internal static Form StartOnTab(string tab)
+        {
+            Form f = Start();
+            var grid = Ui.Get<DataGridView>(f, "dv_grid");
+            grid.CurrentCell = grid.Rows[0].Cells[1];
+            Ui.Call(f, "dv_grid_CellClick", null, null);
+            Ui.Get<TabControl>(f, "mytab").SelectedTab = Ui.Get<TabPage>(f, tab);
+            return f;
+        }
+
+        /// <summary>The repository's root (where stubs/ is).</summary>
+        internal static string Root()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(dir, "stubs"))) dir = System.IO.Path.GetDirectoryName(dir.TrimEnd('/'));
+            return dir;
+        }
+
         [Fact]
         public void SignInThenCustomerWindowListsCustomers()
         {

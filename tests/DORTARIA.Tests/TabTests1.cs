@@ -13,12 +13,7 @@ namespace DORTARIA.Tests
         {
             TestDb.Reset();
             Ui.SignIn("admin", "admin");
-            Form f = StartTests.Start();
-            var grid = Ui.Get<DataGridView>(f, "dv_grid");
-            grid.CurrentCell = grid.Rows[0].Cells[1];
-            Ui.Call(f, "dv_grid_CellClick", null, null);
-            Ui.Get<TabControl>(f, "mytab").SelectedTab = Ui.Get<TabPage>(f, tab);
-            return f;
+            return StartTests.StartOnTab(tab);
         }
 
         // Dialog handler: sets the named boxes' text, then clicks save.
