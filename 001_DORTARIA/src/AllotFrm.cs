@@ -1,5 +1,4 @@
 using System;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using DORTARIA.API;
 
@@ -11,7 +10,6 @@ namespace DORTARIA
     public partial class AllotFrm : Form
     {
         string ids;
-        protected OleDbConnection objConn;
         DataBaseConn con = new DataBaseConn();
 
         public AllotFrm(string ids)
@@ -30,31 +28,18 @@ namespace DORTARIA
 
         private void btn_save_Click(object sender, EventArgs e)
         {
-            objConn = new OleDbConnection(con.GetConnectionString());
-            OleDbCommand cmd = new OleDbCommand("update x_kcorp set kcorp_man=?,kcorp_allottime=? where kcorp_id=?", objConn);
-            objConn.Open();
-            cmd.Transaction = objConn.BeginTransaction();
-            try
+            string[] idarr = ids.Split(',');
+            string[] sqls = new string[idarr.Length];
+            object[][] values = new object[idarr.Length][];
+            for (int i = 0; i < idarr.Length; i++)
             {
-                foreach (string id in ids.Split(','))
-                {
-                    cmd.Parameters.Clear();
-                    cmd.Parameters.AddWithValue("?", ddlstaff.SelectedValue);
-                    cmd.Parameters.AddWithValue("?", dtpallottime.Value.ToString("yyyy-MM-dd"));
-                    cmd.Parameters.AddWithValue("?", id);
-                    cmd.ExecuteNonQuery();
-                }
-                cmd.Transaction.Commit();
+                sqls[i] = "update x_kcorp set kcorp_man=?,kcorp_allottime=? where kcorp_id=?";
+                values[i] = new object[] { ddlstaff.SelectedValue, dtpallottime.Value.ToString("yyyy-MM-dd"), idarr[i] };
             }
-            catch (Exception)
+            if (!con.getExec(sqls, values))
             {
-                cmd.Transaction.Rollback();
                 MessageBox.Show("操作失败!");
                 return;
-            }
-            finally
-            {
-                objConn.Close();
             }
             MessageBox.Show("操作成功!");
             this.DialogResult = DialogResult.OK;

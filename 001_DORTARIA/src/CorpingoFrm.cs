@@ -1,6 +1,6 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -18,7 +18,6 @@ namespace DORTARIA
         static readonly string[] columns = { "kcorp_code", "kcorp_name", "kcorp_sort", "kcorp_source", "kcorp_industry", "kcorp_tel", "kcorp_fax",
             "kcorp_linkman", "kcorp_mobile", "kcorp_mail", "kcorp_im", "kcorp_area", "kcorp_city", "kcorp_allottime", "kcorp_state",
             "kcorp_qkmoney", "kcorp_add", "kcorp_remark" };
-        protected OleDbConnection objConn;
         DataBaseConn con = new DataBaseConn();
 
         public CorpingoFrm()
@@ -59,38 +58,26 @@ namespace DORTARIA
                 }
             }
             string strsql = "insert into x_kcorp(" + string.Join(",", head) + ",kcorp_oper,kcorp_addtime,kcorp_man) values(" + string.Join(",", head.Select(h => "?")) + ",?,?,?)";
-            int n = 0;
-            objConn = new OleDbConnection(con.GetConnectionString());
-            OleDbCommand cmd = new OleDbCommand(strsql, objConn);
-            objConn.Open();
-            cmd.Transaction = objConn.BeginTransaction();
-            try
+            string[] sqls = new string[lines.Length - 1];
+            object[][] values = new object[lines.Length - 1][];
+            for (int i = 1; i < lines.Length; i++)
             {
-                for (int i = 1; i < lines.Length; i++)
-                {
-                    string[] v = lines[i].Split(',');
-                    cmd.Parameters.Clear();
-                    for (int j = 0; j < head.Length; j++)
-                        cmd.Parameters.AddWithValue("?", j < v.Length ? v[j].Trim() : "");
-                    cmd.Parameters.AddWithValue("?", Login.Rolename);
-                    cmd.Parameters.AddWithValue("?", DateTime.Now.ToString("yyyy-MM-dd"));
-                    cmd.Parameters.AddWithValue("?", Login.MainUid);
-                    cmd.ExecuteNonQuery();
-                    n++;
-                }
-                cmd.Transaction.Commit();
+                string[] v = lines[i].Split(',');
+                sqls[i - 1] = strsql;
+                List<object> row = new List<object>();
+                for (int j = 0; j < head.Length; j++)
+                    row.Add(j < v.Length ? v[j].Trim() : "");
+                row.Add(Login.Rolename);
+                row.Add(DateTime.Now.ToString("yyyy-MM-dd"));
+                row.Add(Login.MainUid);
+                values[i - 1] = row.ToArray();
             }
-            catch (Exception)
+            if (!con.getExec(sqls, values))
             {
-                cmd.Transaction.Rollback();
                 MessageBox.Show("操作失败!");
                 return;
             }
-            finally
-            {
-                objConn.Close();
-            }
-            MessageBox.Show("成功导入" + n + "条记录!");
+            MessageBox.Show("成功导入" + sqls.Length + "条记录!");
             this.DialogResult = DialogResult.OK;
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using DORTARIA.API;
 
@@ -13,7 +12,6 @@ namespace DORTARIA
     {
         string sort;
         DataTable dt = new DataTable();
-        protected OleDbConnection objConn;
         DataBaseConn con = new DataBaseConn();
 
         public CosetFrm(string sort)
@@ -33,30 +31,17 @@ namespace DORTARIA
 
         private void btn_save_Click(object sender, EventArgs e)
         {
-            objConn = new OleDbConnection(con.GetConnectionString());
-            OleDbCommand cmd = new OleDbCommand("update x_column set co_yes=? where co_id=?", objConn);
-            objConn.Open();
-            cmd.Transaction = objConn.BeginTransaction();
-            try
+            string[] sqls = new string[dt.Rows.Count];
+            object[][] values = new object[dt.Rows.Count][];
+            for (int i = 0; i < dt.Rows.Count; i++)
             {
-                for (int i = 0; i < dt.Rows.Count; i++)
-                {
-                    cmd.Parameters.Clear();
-                    cmd.Parameters.AddWithValue("?", clbcolumn.GetItemChecked(i) ? "1" : "0");
-                    cmd.Parameters.AddWithValue("?", dt.Rows[i]["co_id"]);
-                    cmd.ExecuteNonQuery();
-                }
-                cmd.Transaction.Commit();
+                sqls[i] = "update x_column set co_yes=? where co_id=?";
+                values[i] = new object[] { clbcolumn.GetItemChecked(i) ? "1" : "0", dt.Rows[i]["co_id"] };
             }
-            catch (Exception)
+            if (!con.getExec(sqls, values))
             {
-                cmd.Transaction.Rollback();
                 MessageBox.Show("操作失败!");
                 return;
-            }
-            finally
-            {
-                objConn.Close();
             }
             MessageBox.Show("操作成功!");
             this.DialogResult = DialogResult.OK;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using DORTARIA.API;
 
@@ -22,7 +21,6 @@ namespace DORTARIA
         bool isadd;
         string billmoney = "0";
         string addtime = "";
-        protected OleDbConnection objConn;
 
         public event EventHandler refreshData;
         DataBaseConn con = new DataBaseConn();
@@ -132,33 +130,11 @@ namespace DORTARIA
                     new object[] { corpid, addtime, money, billmoney, Login.Rolename, DateTime.Now.ToString("yyyy-MM-dd"), code }
                 };
             }
-            objConn = new OleDbConnection(con.GetConnectionString());
-            OleDbCommand cmd = new OleDbCommand();
-            cmd.Connection = objConn;
-            objConn.Open();
             // 单据与往来账一起提交或一起回滚
-            cmd.Transaction = objConn.BeginTransaction();
-            try
+            if (!con.getExec(strsqlarr, paramarr))
             {
-                for (int i = 0; i < strsqlarr.Length; i++)
-                {
-                    cmd.CommandText = strsqlarr[i];
-                    cmd.Parameters.Clear();
-                    foreach (object value in paramarr[i])
-                        cmd.Parameters.AddWithValue("?", value ?? "");
-                    cmd.ExecuteNonQuery();
-                }
-                cmd.Transaction.Commit();
-            }
-            catch (Exception)
-            {
-                cmd.Transaction.Rollback();
                 MessageBox.Show("操作失败!");
                 return;
-            }
-            finally
-            {
-                objConn.Close();
             }
             MessageBox.Show("操作成功!");
             if (refreshData != null) refreshData(this, EventArgs.Empty);

@@ -61,6 +61,12 @@ namespace DORTARIA.Tests
                 Assert.Equal("150.0/2/1", Db(fin));
                 Assert.Equal("350.00", Summary(grid, moneyCol));
 
+                // the order and its finance row are saved together or not at all
+                TestDb.Exec("ALTER TABLE x_finance RENAME TO x_finance_off");
+                Assert.Equal(new[] { "操作失败!" }, Ui.Run(() => Ui.Click(f, "tm_update" + t + "_Click"), Fill("txtmoney", "999")));
+                TestDb.Exec("ALTER TABLE x_finance_off RENAME TO x_finance");
+                Assert.Equal(0L, Db("select count(*) from x_" + t + " where " + t + "_money=999"));
+
                 grid.CurrentCell = grid.Rows[1].Cells[1];
                 Ui.Run(() => Ui.Click(f, "tm_del" + t + "_Click"));
                 Assert.Null(Db(fin));

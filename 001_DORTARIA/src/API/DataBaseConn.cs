@@ -1,3 +1,4 @@
+using System;
 using System.Configuration;
 using System.Data;
 using System.Data.OleDb;
@@ -84,6 +85,38 @@ namespace DORTARIA.API
                 OleDbCommand cmd = new OleDbCommand(sql, conn);
                 conn.Open();
                 return cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// 在一个事务中依次执行 sqls[i]（values[i] 依次绑定其中的 ?）：全部成功才提交，否则回滚并返回 false
+        /// </summary>
+        public bool getExec(string[] sqls, object[][] values)
+        {
+            using (OleDbConnection conn = new OleDbConnection(GetConnectionString()))
+            {
+                OleDbCommand cmd = new OleDbCommand();
+                cmd.Connection = conn;
+                conn.Open();
+                cmd.Transaction = conn.BeginTransaction();
+                try
+                {
+                    for (int i = 0; i < sqls.Length; i++)
+                    {
+                        cmd.CommandText = sqls[i];
+                        cmd.Parameters.Clear();
+                        foreach (object value in values[i])
+                            cmd.Parameters.AddWithValue("?", value ?? "");
+                        cmd.ExecuteNonQuery();
+                    }
+                    cmd.Transaction.Commit();
+                    return true;
+                }
+                catch (Exception)
+                {
+                    cmd.Transaction.Rollback();
+                    return false;
+                }
             }
         }
     }
