@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using DORTARIA.API;
 
@@ -35,23 +34,13 @@ namespace DORTARIA
                 return;
             }
             string fileid = Convert.ToString(dv_grid.CurrentRow.Cells[0].Value);
-            try
-            {
-                using (OleDbConnection objConn = new OleDbConnection(con.GetConnectionString()))
-                {
-                    OleDbCommand cmd = new OleDbCommand("insert into x_corpfile(corp_id,file_id) values(?,?)", objConn);
-                    cmd.Parameters.AddWithValue("?", corpid);
-                    cmd.Parameters.AddWithValue("?", fileid);
-                    objConn.Open();
-                    cmd.ExecuteNonQuery();
-                }
-                MessageBox.Show("操作成功!");
-                this.DialogResult = DialogResult.OK;
-            }
-            catch (Exception)
+            if (!con.getExec(new[] { "insert into x_corpfile(corp_id,file_id) values(?,?)" }, new[] { new object[] { corpid, fileid } }))
             {
                 MessageBox.Show("操作失败!");
+                return;
             }
+            MessageBox.Show("操作成功!");
+            this.DialogResult = DialogResult.OK;
         }
 
         private void btn_exit_Click(object sender, EventArgs e)

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using DORTARIA.API;
 
@@ -78,18 +77,7 @@ namespace DORTARIA
                 sql = "update x_income set income_name=?,income_money=?,income_time=?,income_remark=?,income_oper=? where income_id=?";
                 values = new object[] { txtname.Text.Trim(), money, dtptime.Value.ToString("yyyy-MM-dd"), txtremark.Text, Login.Rolename, id };
             }
-            try
-            {
-                using (OleDbConnection objConn = new OleDbConnection(con.GetConnectionString()))
-                {
-                    OleDbCommand cmd = new OleDbCommand(sql, objConn);
-                    foreach (object value in values)
-                        cmd.Parameters.AddWithValue("?", value ?? "");
-                    objConn.Open();
-                    cmd.ExecuteNonQuery();
-                }
-            }
-            catch (Exception)
+            if (!con.getExec(new[] { sql }, new[] { values }))
             {
                 MessageBox.Show("操作失败!");
                 return;

@@ -1,6 +1,6 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using DORTARIA.API;
 
@@ -12,7 +12,6 @@ namespace DORTARIA
     public partial class KcorpFrm : Form
     {
         int id;
-        protected OleDbConnection objConn;
 
         public event EventHandler refreshData;
         DataBaseConn con = new DataBaseConn();
@@ -93,38 +92,29 @@ namespace DORTARIA
             {
                 strsql = "update x_kcorp set kcorp_code=?,kcorp_name=?,kcorp_sort=?,kcorp_source=?,kcorp_industry=?,kcorp_area=?,kcorp_city=?,kcorp_state=?,kcorp_tel=?,kcorp_fax=?,kcorp_linkman=?,kcorp_mobile=?,kcorp_mail=?,kcorp_im=?,kcorp_qkmoney=?,kcorp_add=?,kcorp_remark=? where kcorp_id=?";
             }
-            objConn = new OleDbConnection(con.GetConnectionString());
-            OleDbCommand cmd = new OleDbCommand(strsql, objConn);
-            try
-            {
-                object[] values = { txtcode.Text.Trim(), txtname.Text.Trim(), ddlsort.SelectedValue, ddlsource.SelectedValue, ddlindustry.SelectedValue,
-                    ddlarea.SelectedValue, ddlcity.SelectedValue, ddlstate.SelectedValue, txttel.Text.Trim(), txtfax.Text.Trim(), txtlinkman.Text.Trim(),
-                    txtmobile.Text.Trim(), txtmail.Text.Trim(), txtim.Text.Trim(), txtqkmoney.Text.Trim() == "" ? 0 : decimal.Parse(txtqkmoney.Text.Trim()),
-                    txtadd.Text.Trim(), txtremark.Text.Trim() };
-                foreach (object value in values)
-                    cmd.Parameters.AddWithValue("?", value ?? "");
-                if (id == 0)
-                {
-                    // 新增：操作员、添加日期，业务员为当前登录员工
-                    cmd.Parameters.AddWithValue("?", Login.Rolename);
-                    cmd.Parameters.AddWithValue("?", DateTime.Now.ToString("yyyy-MM-dd"));
-                    cmd.Parameters.AddWithValue("?", Login.MainUid);
-                }
-                else
-                {
-                    cmd.Parameters.AddWithValue("?", id);
-                }
-                objConn.Open();
-                cmd.ExecuteNonQuery();
-            }
-            catch (Exception)
+            decimal qkmoney = 0;
+            if (txtqkmoney.Text.Trim() != "" && !decimal.TryParse(txtqkmoney.Text.Trim(), out qkmoney))
             {
                 MessageBox.Show("操作失败!");
                 return;
             }
-            finally
+            List<object> values = new List<object> { txtcode.Text.Trim(), txtname.Text.Trim(), ddlsort.SelectedValue, ddlsource.SelectedValue, ddlindustry.SelectedValue,
+                ddlarea.SelectedValue, ddlcity.SelectedValue, ddlstate.SelectedValue, txttel.Text.Trim(), txtfax.Text.Trim(), txtlinkman.Text.Trim(),
+                txtmobile.Text.Trim(), txtmail.Text.Trim(), txtim.Text.Trim(), qkmoney,
+                txtadd.Text.Trim(), txtremark.Text.Trim() };
+            if (id == 0)
             {
-                objConn.Close();
+                // 新增：操作员、添加日期，业务员为当前登录员工
+                values.AddRange(new object[] { Login.Rolename, DateTime.Now.ToString("yyyy-MM-dd"), Login.MainUid });
+            }
+            else
+            {
+                values.Add(id);
+            }
+            if (!con.getExec(new[] { strsql }, new[] { values.ToArray() }))
+            {
+                MessageBox.Show("操作失败!");
+                return;
             }
             MessageBox.Show("操作成功!");
             if (refreshData != null) refreshData(this, EventArgs.Empty);

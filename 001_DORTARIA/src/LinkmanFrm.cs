@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using DORTARIA.API;
 
@@ -59,20 +58,7 @@ namespace DORTARIA
                 ? "insert into x_linkman(linkman_name,linkman_position,linkman_birth,linkman_mobile,linkman_mail,linkman_im,linkman_add,linkman_remark,linkman_kcorpid) values(?,?,?,?,?,?,?,?,?)"
                 : "update x_linkman set linkman_name=?,linkman_position=?,linkman_birth=?,linkman_mobile=?,linkman_mail=?,linkman_im=?,linkman_add=?,linkman_remark=? where linkman_id=?";
             object[] values = { txtname.Text.Trim(), txtposition.Text.Trim(), txtbirth.Text.Trim(), txtmobile.Text.Trim(), txtmail.Text.Trim(), txtim.Text.Trim(), txtadd.Text.Trim(), txtremark.Text, id == 0 ? (object)corpid : id };
-            try
-            {
-                using (OleDbConnection conn = new OleDbConnection(con.GetConnectionString()))
-                {
-                    OleDbCommand cmd = new OleDbCommand(sql, conn);
-                    foreach (object v in values)
-                    {
-                        cmd.Parameters.AddWithValue("?", v);
-                    }
-                    conn.Open();
-                    cmd.ExecuteNonQuery();
-                }
-            }
-            catch (Exception)
+            if (!con.getExec(new[] { sql }, new[] { values }))
             {
                 MessageBox.Show("操作失败!");
                 return;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using DORTARIA.API;
 using DORTARIA.Class;
@@ -112,20 +111,7 @@ namespace DORTARIA
                 ? "insert into x_pact(pact_code,pact_name,pact_file,pact_corpman,pact_money,pact_billmoney,pact_billstate,pact_addtime,pact_sxtime,pact_dqtime,pact_state,pact_man,pact_remark,pact_oper,pact_corp) values(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)"
                 : "update x_pact set pact_code=?,pact_name=?,pact_file=?,pact_corpman=?,pact_money=?,pact_billmoney=?,pact_billstate=?,pact_addtime=?,pact_sxtime=?,pact_dqtime=?,pact_state=?,pact_man=?,pact_remark=?,pact_oper=? where pact_id=?";
             object[] values = { txtcode.Text.Trim(), txtname.Text.Trim(), txtfile.Text.Trim(), txtcorpman.Text.Trim(), money, billmoney, rbyes.Checked ? "2" : "1", txtaddtime.Value.ToString("yyyy-MM-dd"), txtsxtime.Value.ToString("yyyy-MM-dd"), txtdqtime.Value.ToString("yyyy-MM-dd"), Convert.ToString(ddlstate.SelectedValue), Convert.ToString(ddlman.SelectedValue), txtremark.Text, Login.Rolename, id == 0 ? (object)corpid : id };
-            try
-            {
-                using (OleDbConnection conn = new OleDbConnection(con.GetConnectionString()))
-                {
-                    OleDbCommand cmd = new OleDbCommand(sql, conn);
-                    foreach (object v in values)
-                    {
-                        cmd.Parameters.AddWithValue("?", v);
-                    }
-                    conn.Open();
-                    cmd.ExecuteNonQuery();
-                }
-            }
-            catch (Exception)
+            if (!con.getExec(new[] { sql }, new[] { values }))
             {
                 MessageBox.Show("操作失败!");
                 return;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using DORTARIA.API;
 
@@ -108,20 +107,7 @@ namespace DORTARIA
             {
                 values.AddRange(new object[] { corpid, Login.Rolename, DateTime.Now.ToString("yyyy-MM-dd") });
             }
-            try
-            {
-                using (OleDbConnection conn = new OleDbConnection(con.GetConnectionString()))
-                {
-                    OleDbCommand cmd = new OleDbCommand(sql, conn);
-                    foreach (object v in values)
-                    {
-                        cmd.Parameters.AddWithValue("?", v);
-                    }
-                    conn.Open();
-                    cmd.ExecuteNonQuery();
-                }
-            }
-            catch (Exception)
+            if (!con.getExec(new[] { sql }, new[] { values.ToArray() }))
             {
                 MessageBox.Show("操作失败!");
                 return;

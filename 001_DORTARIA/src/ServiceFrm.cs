@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using DORTARIA.API;
 
@@ -76,18 +75,7 @@ namespace DORTARIA
                 sql = "update x_service set service_sort=?,service_main=?,service_time=?,service_title=?,service_state=?,service_content=?,service_oper=? where service_id=?";
                 values = new object[] { ddlsort.SelectedValue, main, dtptime.Value.ToString("yyyy-MM-dd"), txttitle.Text.Trim(), state, txtcontent.Text, Login.Rolename, id };
             }
-            try
-            {
-                using (OleDbConnection objConn = new OleDbConnection(con.GetConnectionString()))
-                {
-                    OleDbCommand cmd = new OleDbCommand(sql, objConn);
-                    foreach (object value in values)
-                        cmd.Parameters.AddWithValue("?", value ?? "");
-                    objConn.Open();
-                    cmd.ExecuteNonQuery();
-                }
-            }
-            catch (Exception)
+            if (!con.getExec(new[] { sql }, new[] { values }))
             {
                 MessageBox.Show("操作失败!");
                 return;
