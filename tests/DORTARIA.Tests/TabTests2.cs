@@ -19,16 +19,6 @@ namespace DORTARIA.Tests
 
         static readonly List<string> said = new List<string>();
 
-        /// <summary>Fills the dialog's fields and saves.</summary>
-        static Action<Form> Fill(params string[] fieldValues)
-        {
-            return d =>
-            {
-                for (int i = 0; i < fieldValues.Length; i += 2) Ui.Get<Control>(d, fieldValues[i]).Text = fieldValues[i + 1];
-                Ui.Click(d, "btn_save_Click");
-            };
-        }
-
         static object Summary(DataGridView grid, int col)
         {
             return grid.Controls.OfType<DataGridView>().First().Rows[0].Cells[col].Value;
@@ -44,8 +34,8 @@ namespace DORTARIA.Tests
             using (Form f = Open("tab" + t))
             {
                 var grid = Ui.Get<DataGridView>(f, "dv_grid" + t);
-                Ui.Run(() => Ui.Click(f, "tm_add" + t + "_Click"), Fill("txtmoney", "100.5", "txtyscode", "Y1"));
-                Ui.Run(() => Ui.Click(f, "tm_add" + t + "_Click"), Fill("txtmoney", "200"));
+                Ui.Run(() => Ui.Click(f, "tm_add" + t + "_Click"), Ui.Fill("txtmoney", "100.5", "txtyscode", "Y1"));
+                Ui.Run(() => Ui.Click(f, "tm_add" + t + "_Click"), Ui.Fill("txtmoney", "200"));
                 string code = (string)grid.Rows[1].Cells[1].Value;
                 Assert.StartsWith(prefix, code);
                 Assert.NotEqual(code, grid.Rows[0].Cells[1].Value);
@@ -56,14 +46,14 @@ namespace DORTARIA.Tests
 
                 grid.CurrentCell = grid.Rows[1].Cells[1];
                 string ys = null;
-                Ui.Run(() => Ui.Click(f, "tm_update" + t + "_Click"), d => { ys = Ui.Get<TextBox>(d, "txtyscode").Text; Fill("txtmoney", "150")(d); });
+                Ui.Run(() => Ui.Click(f, "tm_update" + t + "_Click"), d => { ys = Ui.Get<TextBox>(d, "txtyscode").Text; Ui.Fill("txtmoney", "150")(d); });
                 Assert.Equal("Y1", ys);
                 Assert.Equal("150.0/2/1", Db(fin));
                 Assert.Equal("350.00", Summary(grid, moneyCol));
 
                 // the order and its finance row are saved together or not at all
                 TestDb.Exec("ALTER TABLE x_finance RENAME TO x_finance_off");
-                Assert.Equal(new[] { "操作失败!" }, Ui.Run(() => Ui.Click(f, "tm_update" + t + "_Click"), Fill("txtmoney", "999")));
+                Assert.Equal(new[] { "操作失败!" }, Ui.Run(() => Ui.Click(f, "tm_update" + t + "_Click"), Ui.Fill("txtmoney", "999")));
                 TestDb.Exec("ALTER TABLE x_finance_off RENAME TO x_finance");
                 Assert.Equal(0L, Db("select count(*) from x_" + t + " where " + t + "_money=999"));
 
@@ -84,10 +74,10 @@ namespace DORTARIA.Tests
                 list.CurrentCell = list.Rows[1].Cells[1];
                 Ui.Call(f, "dv_grid_CellClick", null, null);
                 var grid = Ui.Get<DataGridView>(f, "dv_gridservice");
-                Ui.Run(() => Ui.Click(f, "tm_addservice_Click"), Fill("txttitle", "无法开机", "txtcontent", "上门"));
+                Ui.Run(() => Ui.Click(f, "tm_addservice_Click"), Ui.Fill("txttitle", "无法开机", "txtcontent", "上门"));
                 Assert.Equal("无法开机/未处理/一般", string.Join("/", grid.Rows[0].Cells[5].Value, grid.Rows[0].Cells[6].Value, grid.Rows[0].Cells[3].Value));
                 grid.CurrentCell = grid.Rows[0].Cells[1];
-                Ui.Run(() => Ui.Click(f, "tm_updateservice_Click"), d => { Ui.Get<RadioButton>(d, "rbstate3").Checked = true; Ui.Get<RadioButton>(d, "rbmain2").Checked = true; Fill()(d); });
+                Ui.Run(() => Ui.Click(f, "tm_updateservice_Click"), d => { Ui.Get<RadioButton>(d, "rbstate3").Checked = true; Ui.Get<RadioButton>(d, "rbmain2").Checked = true; Ui.Fill()(d); });
                 Assert.Equal("3/2/上门/admin/1", Db("select service_state||'/'||service_main||'/'||service_content||'/'||service_oper||'/'||service_corp from x_service"));
                 Assert.Equal("已完成", grid.Rows[0].Cells[6].Value);
                 Ui.Run(() => Ui.Click(f, "tm_delservice_Click"));
@@ -101,12 +91,12 @@ namespace DORTARIA.Tests
             using (Form f = Open("tabpayout"))
             {
                 var grid = Ui.Get<DataGridView>(f, "dv_gridincome");
-                Ui.Run(() => Ui.Click(f, "tm_addincome_Click"), Fill("txtname", "招待费", "txtmoney", "80"));
-                Ui.Run(() => Ui.Click(f, "tm_addincome_Click"), Fill("txtname", "运费", "txtmoney", "20.25"));
+                Ui.Run(() => Ui.Click(f, "tm_addincome_Click"), Ui.Fill("txtname", "招待费", "txtmoney", "80"));
+                Ui.Run(() => Ui.Click(f, "tm_addincome_Click"), Ui.Fill("txtname", "运费", "txtmoney", "20.25"));
                 Assert.Equal("100.25", Summary(grid, 3));
                 Assert.Equal("费用支出", grid.Rows[0].Cells[2].Value);
                 grid.CurrentCell = grid.Rows[0].Cells[1];
-                Ui.Run(() => Ui.Click(f, "tm_updateincome_Click"), Fill("txtmoney", "30"));
+                Ui.Run(() => Ui.Click(f, "tm_updateincome_Click"), Ui.Fill("txtmoney", "30"));
                 Assert.Equal("运费/30.0/2/1/2", Db("select income_name||'/'||income_money||'/'||income_sort||'/'||income_corpsort||'/'||income_corp from x_income order by income_id desc"));
                 Assert.Equal("110.00", Summary(grid, 3));
                 Ui.Run(() => Ui.Click(f, "tm_delincome_Click"));
@@ -119,8 +109,8 @@ namespace DORTARIA.Tests
         {
             using (Form f = Open("tabsale"))
             {
-                said.AddRange(Ui.Run(() => Ui.Click(f, "tm_addsale_Click"), Fill("txtmoney", "")));
-                Ui.Run(() => Ui.Click(f, "tm_addsale_Click"), Fill("txtmoney", "100"));
+                said.AddRange(Ui.Run(() => Ui.Click(f, "tm_addsale_Click"), Ui.Fill("txtmoney", "")));
+                Ui.Run(() => Ui.Click(f, "tm_addsale_Click"), Ui.Fill("txtmoney", "100"));
                 TestDb.Exec("update x_Sale set Sale_tally=2");
                 Ui.Call(f, "dv_grid_CellClick", null, null);
                 Assert.Equal(new[] { "已经审核，不能删除!" }, Ui.Run(() => Ui.Click(f, "tm_delsale_Click")));
@@ -130,22 +120,22 @@ namespace DORTARIA.Tests
                 Assert.False(canSave);
 
                 Ui.Get<TabControl>(f, "mytab").SelectedTab = Ui.Get<TabPage>(f, "tabsaleout");
-                Ui.Run(() => Ui.Click(f, "tm_addsaleout_Click"), Fill("txtmoney", "50"));
+                Ui.Run(() => Ui.Click(f, "tm_addsaleout_Click"), Ui.Fill("txtmoney", "50"));
                 TestDb.Exec("update x_Saleout set Saleout_tally=2");
                 Ui.Call(f, "dv_grid_CellClick", null, null);
                 Assert.Equal(new[] { "不能删除!" }, Ui.Run(() => Ui.Click(f, "tm_delsaleout_Click")));
                 Assert.Equal(1L, Db("select count(*) from x_Saleout"));
 
                 Ui.Get<TabControl>(f, "mytab").SelectedTab = Ui.Get<TabPage>(f, "tabservice");
-                said.AddRange(Ui.Run(() => Ui.Click(f, "tm_addservice_Click"), Fill()));
-                Ui.Run(() => Ui.Click(f, "tm_addservice_Click"), Fill("txttitle", "维修"));
+                said.AddRange(Ui.Run(() => Ui.Click(f, "tm_addservice_Click"), Ui.Fill()));
+                Ui.Run(() => Ui.Click(f, "tm_addservice_Click"), Ui.Fill("txttitle", "维修"));
                 TestDb.Exec("insert into x_handle(handle_service,handle_title) select service_id,'已派人' from x_service");
                 Assert.Contains("此服务下有处理记录,不能删除,如需删除，请先删除处理记录！", Ui.Run(() => Ui.Click(f, "tm_delservice_Click")));
                 Assert.Equal(1L, Db("select count(*) from x_service"));
 
                 Ui.Get<TabControl>(f, "mytab").SelectedTab = Ui.Get<TabPage>(f, "tabpayout");
-                said.AddRange(Ui.Run(() => Ui.Click(f, "tm_addincome_Click"), Fill("txtmoney", "5")));
-                said.AddRange(Ui.Run(() => Ui.Click(f, "tm_addincome_Click"), Fill("txtname", "x", "txtmoney", "abc")));
+                said.AddRange(Ui.Run(() => Ui.Click(f, "tm_addincome_Click"), Ui.Fill("txtmoney", "5")));
+                said.AddRange(Ui.Run(() => Ui.Click(f, "tm_addincome_Click"), Ui.Fill("txtname", "x", "txtmoney", "abc")));
                 Assert.Equal(0L, Db("select count(*) from x_income"));
                 Assert.Equal(new[] { "请输入正确的销售金额!", "请输入服务主题!", "请输入名称!", "请输入正确的金额!" }, said);
             }

@@ -72,6 +72,16 @@ namespace DORTARIA.Tests
             Call(owner, handler, null, EventArgs.Empty);
         }
 
+        /// <summary>Dialog handler: sets the named controls' text (name, text, name, text…), then clicks save.</summary>
+        public static Action<Form> Fill(params string[] fieldValues)
+        {
+            return d =>
+            {
+                for (int i = 0; i < fieldValues.Length; i += 2) Get<Control>(d, fieldValues[i]).Text = fieldValues[i + 1];
+                Click(d, "btn_save_Click");
+            };
+        }
+
         /// <summary>Signs in through the sign-in form.</summary>
         public static DialogResult SignIn(string name, string pwd, List<string> messages = null)
         {
