@@ -40,6 +40,9 @@ namespace DORTARIA.Tests
                 Assert.StartsWith(prefix, code);
                 Assert.NotEqual(code, grid.Rows[0].Cells[1].Value);
                 Assert.Equal("300.50", Summary(grid, moneyCol));
+                // the totals row stands above the horizontal scroll bar, not under it
+                var bar = grid.Controls.OfType<HScrollBar>().First();
+                Assert.True(!bar.Visible || grid.Controls.OfType<DataGridView>().First().Bottom <= bar.Top);
                 string fin = "select finance_money||'/'||finance_corp||'/'||finance_state from x_finance where finance_sort='" + t + "' and finance_chittycode='" + code + "'";
                 Assert.Equal("100.5/2/1", Db(fin));
                 Assert.Equal("李娜/admin/1", Db("select " + t + "_linkman||'/'||" + t + "_mademan||'/'||" + t + "_man from x_" + t + " where " + t + "_code='" + code + "'"));

@@ -24,6 +24,8 @@ namespace DORTARIA.API
             summaryRow.Height = 24;
             summaryRow.Visible = false;
             Controls.Add(summaryRow);
+            HorizontalScrollBar.VisibleChanged += delegate { PerformLayout(); };
+            HorizontalScrollBar.LocationChanged += delegate { PerformLayout(); };
         }
 
         /// <summary>
@@ -54,11 +56,12 @@ namespace DORTARIA.API
 
         public int Summaryrightwidth { get; set; }
 
-        //汇总行置于表格底部
+        //汇总行置于表格底部，横向滚动条显示时置于其上方
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            summaryRow.SetBounds(0, ClientSize.Height - summaryRow.Height, ClientSize.Width, summaryRow.Height);
+            int bottom = HorizontalScrollBar.Visible ? HorizontalScrollBar.Top : ClientSize.Height;
+            summaryRow.SetBounds(0, bottom - summaryRow.Height, ClientSize.Width, summaryRow.Height);
         }
 
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
