@@ -188,12 +188,15 @@ namespace DORTARIA
             {
                 smoney = string.IsNullOrEmpty(lbmoney.Text.Trim()) ? "0" : lbmoney.Text.Trim();//金额
                 cashmoney = string.IsNullOrEmpty(txtcashmoney.Text.Trim()) ? "0" : txtcashmoney.Text.Trim();//已结金额
-                lbowenmoney.Text = (decimal.Parse(smoney) - decimal.Parse(cashmoney)).ToString("N2");
+                // A lone dot or pasted text that is not a number counts as nothing paid.
+                decimal paid;
+                decimal.TryParse(cashmoney, out paid);
+                lbowenmoney.Text = (decimal.Parse(smoney) - paid).ToString("N2");
             }
             else
             {
-                // Empty input shows "0.00" instead of recomputing.
-                lbowenmoney.Text = "0.00";
+                // Empty input counts as nothing paid, as on load and save, so the whole amount is owed.
+                lbowenmoney.Text = decimal.Parse(string.IsNullOrEmpty(lbmoney.Text.Trim()) ? "0" : lbmoney.Text.Trim()).ToString("N2");
             }
         }
 
@@ -207,8 +210,10 @@ namespace DORTARIA
             smoney = string.IsNullOrEmpty(lbmoney.Text.Trim()) ? "0" : lbmoney.Text.Trim();//金额
             cashmoney = string.IsNullOrEmpty(txtcashmoney.Text.Trim()) ? "0" : txtcashmoney.Text.Trim();//已结金额
             // The confirmation appears only when due and paid differ. Equal amounts leave the
-            // choice as it is.
-            if (decimal.Parse(smoney) != decimal.Parse(cashmoney))
+            // choice as it is. Paid text that is not a number counts as nothing paid.
+            decimal paid;
+            decimal.TryParse(cashmoney, out paid);
+            if (decimal.Parse(smoney) != paid)
             {
                 if (DialogResult.OK == MessageBox.Show("应付金额与已结金额不相等，确认要结清吗？", "确认结清", MessageBoxButtons.OKCancel))
                 {

@@ -182,12 +182,16 @@ namespace DORTARIA
             {
                 smoney = string.IsNullOrEmpty(lbmoney.Text.Trim()) ? "0" : lbmoney.Text.Trim();
                 cashmoney = string.IsNullOrEmpty(txtcashmoney.Text.Trim()) ? "0" : txtcashmoney.Text.Trim().Replace(",", "");
-                lbowenmoney.Text = (decimal.Parse(smoney) - decimal.Parse(cashmoney)).ToString("N2");
+                // A lone dot or pasted text that is not a number counts as nothing paid.
+                decimal paid;
+                decimal.TryParse(cashmoney, out paid);
+                lbowenmoney.Text = (decimal.Parse(smoney) - paid).ToString("N2");
             }
             else
             {
-                // An empty paid amount shows nothing owed, not the full due amount.
-                lbowenmoney.Text = "0.00";
+                // An empty paid amount counts as nothing paid, as on load and save, so the full due
+                // amount is owed.
+                lbowenmoney.Text = decimal.Parse(string.IsNullOrEmpty(lbmoney.Text.Trim()) ? "0" : lbmoney.Text.Trim()).ToString("N2");
             }
         }
 
@@ -200,7 +204,9 @@ namespace DORTARIA
         {
             smoney = string.IsNullOrEmpty(lbmoney.Text.Trim()) ? "0" : lbmoney.Text.Trim();
             cashmoney = string.IsNullOrEmpty(txtcashmoney.Text.Trim()) ? "0" : txtcashmoney.Text.Trim().Replace(",", "");
-            if (decimal.Parse(smoney) != decimal.Parse(cashmoney))
+            decimal paid;
+            decimal.TryParse(cashmoney, out paid);
+            if (decimal.Parse(smoney) != paid)
             {
                 if (DialogResult.OK == MessageBox.Show("应收金额与已结金额不相等，确认要结清吗？", "确认结清", MessageBoxButtons.OKCancel))
                 {

@@ -38,11 +38,12 @@ namespace DORTARIA
         private void ff_refreshData_linkman2(object sender, EventArgs e)
         {
             BindData_linkman();
-            // After an add, the view scrolls to the last row. It runs only when there is more than
-            // one row, because with one row there is nothing to scroll.
+            // After an add, the view scrolls to the first row, the new one, as the list is sorted
+            // newest first. It runs only when there is more than one row, because with one row
+            // there is nothing to scroll.
             if (dv_gridlinkman.RowCount > 1)
             {
-                dv_gridlinkman.FirstDisplayedScrollingRowIndex = dv_gridlinkman.RowCount - 1;
+                dv_gridlinkman.FirstDisplayedScrollingRowIndex = 0;
             }
         }
         //修改
@@ -181,7 +182,7 @@ namespace DORTARIA
             BindData_link();
             if (dv_gridlink.RowCount > 1)
             {
-                dv_gridlink.FirstDisplayedScrollingRowIndex = dv_gridlink.RowCount - 1;
+                dv_gridlink.FirstDisplayedScrollingRowIndex = 0;
             }
         }
         //修改
@@ -284,8 +285,8 @@ namespace DORTARIA
 
             DT2 = con.getDT(sql);
             // bindingSource1 is shared by the opportunity, quote and contract grids. It always
-            // points at the table bound by whichever BindData ran last, and the blank-row handlers
-            // add and remove through it.
+            // points at the table bound by whichever BindData ran last, so the blank-row handlers
+            // add and remove through their own grid's table instead.
             bindingSource1.DataSource = DT2;
             dv_gridchance.DataSource = DT2;
 
@@ -346,7 +347,7 @@ namespace DORTARIA
             BindData_chance();
             if (dv_gridchance.RowCount > 1)
             {
-                dv_gridchance.FirstDisplayedScrollingRowIndex = dv_gridchance.RowCount - 1;
+                dv_gridchance.FirstDisplayedScrollingRowIndex = 0;
             }
         }
         //修改
@@ -473,8 +474,8 @@ namespace DORTARIA
         #region 动态添加空白行
         private void dv_gridchance_Scroll(object sender, ScrollEventArgs e)
         {
-            // When not every row fits on screen, a blank padding row is appended through
-            // bindingSource1. It is added only if the last row is not already blank. A new row's
+            // When not every row fits on screen, a blank padding row is appended to this grid's
+            // table. It is added only if the last row is not already blank. A new row's
             // cell 0 is DBNull, whose ToString is "".
             if (dv_gridchance.DisplayedRowCount(false) != dv_gridchance.RowCount) 
             {
@@ -484,7 +485,7 @@ namespace DORTARIA
                 }
                 if (dv_gridchance.Rows[dv_gridchance.Rows.Count - 1].Cells[0].Value.ToString() != "")
                 {
-                    bindingSource1.AddNew();
+                    ((DataTable)dv_gridchance.DataSource).DefaultView.AddNew();
                 }
             }
         }
@@ -492,7 +493,7 @@ namespace DORTARIA
         private void dv_gridchance_SizeChanged(object sender, EventArgs e)
         {
             // Once all rows fit, a trailing blank padding row is removed again. The index passed
-            // to RemoveAt assumes the grid rows line up one-to-one with bindingSource1 items.
+            // to Delete assumes the grid rows line up one-to-one with the table's view.
             if (dv_gridchance.DisplayedRowCount(false) == dv_gridchance.RowCount)
             {
                 if (dv_gridchance.Rows.Count == 0)
@@ -501,7 +502,7 @@ namespace DORTARIA
                 }
                 if (dv_gridchance.Rows[dv_gridchance.Rows.Count - 1].Cells[0].Value.ToString() == "")
                 {
-                    bindingSource1.RemoveAt(dv_gridchance.Rows.Count - 1);
+                    ((DataTable)dv_gridchance.DataSource).DefaultView.Delete(dv_gridchance.Rows.Count - 1);
                 }
             }
         }
@@ -576,7 +577,7 @@ namespace DORTARIA
             BindData_quote();
             if (dv_gridquote.RowCount > 1)
             {
-                dv_gridquote.FirstDisplayedScrollingRowIndex = dv_gridquote.RowCount - 1;
+                dv_gridquote.FirstDisplayedScrollingRowIndex = 0;
             }
         }
         //修改
@@ -701,8 +702,7 @@ namespace DORTARIA
         #region 动态添加空白行
         private void dv_gridquote_Scroll(object sender, ScrollEventArgs e)
         {
-            // Same padding rule as the opportunity grid. It goes through the shared
-            // bindingSource1.
+            // Same padding rule as the opportunity grid, on this grid's own table.
             if (dv_gridquote.DisplayedRowCount(false) != dv_gridquote.RowCount)
             {
                 if (dv_gridquote.Rows.Count == 0)
@@ -711,7 +711,7 @@ namespace DORTARIA
                 }
                 if (dv_gridquote.Rows[dv_gridquote.Rows.Count - 1].Cells[0].Value.ToString() != "")
                 {
-                    bindingSource1.AddNew();
+                    ((DataTable)dv_gridquote.DataSource).DefaultView.AddNew();
                 }
             }
         }
@@ -728,7 +728,7 @@ namespace DORTARIA
                 }
                 if (dv_gridquote.Rows[dv_gridquote.Rows.Count - 1].Cells[0].Value.ToString() == "")
                 {
-                    bindingSource1.RemoveAt(dv_gridquote.Rows.Count - 1);
+                    ((DataTable)dv_gridquote.DataSource).DefaultView.Delete(dv_gridquote.Rows.Count - 1);
                 }
             }
         }
@@ -807,7 +807,7 @@ namespace DORTARIA
             BindData_pact();
             if (dv_gridpact.RowCount > 1)
             {
-                dv_gridpact.FirstDisplayedScrollingRowIndex = dv_gridpact.RowCount - 1;
+                dv_gridpact.FirstDisplayedScrollingRowIndex = 0;
             }
         }
         //修改
@@ -817,8 +817,9 @@ namespace DORTARIA
             {
                 return;
             }
-            // Cell 0 must be the integer Pact_id.
-            int Pact_id = Int32.Parse(Convert.ToString(dv_gridpact.CurrentRow.Cells[0].Value));
+            // Cell 0 is the integer Pact_id; a blank padding row has none and is skipped.
+            int Pact_id;
+            if (!int.TryParse(Convert.ToString(dv_gridpact.CurrentRow.Cells[0].Value), out Pact_id)) { return; }
             PactFrm ff = new PactFrm(Pact_id, txtunid.Text, txtunname.Text);
             ff.refreshData += new EventHandler(ff_refreshData_pact);
             ff.ShowDialog();
@@ -935,7 +936,7 @@ namespace DORTARIA
                 }
                 if (dv_gridpact.Rows[dv_gridpact.Rows.Count - 1].Cells[0].Value.ToString() != "")
                 {
-                    bindingSource1.AddNew();
+                    ((DataTable)dv_gridpact.DataSource).DefaultView.AddNew();
                 }
             }
         }
@@ -951,7 +952,7 @@ namespace DORTARIA
                 }
                 if (dv_gridpact.Rows[dv_gridpact.Rows.Count - 1].Cells[0].Value.ToString() == "")
                 {
-                    bindingSource1.RemoveAt(dv_gridpact.Rows.Count - 1);
+                    ((DataTable)dv_gridpact.DataSource).DefaultView.Delete(dv_gridpact.Rows.Count - 1);
                 }
             }
         }

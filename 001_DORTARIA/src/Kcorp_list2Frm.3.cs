@@ -65,6 +65,7 @@ namespace DORTARIA
         //下载
         private void Down(string filename)
         {
+            FileStream fs = null;
             try
             {
                 // Activator.GetObject only builds a remoting proxy for the address from
@@ -87,7 +88,7 @@ namespace DORTARIA
                         return;
                     }
                     // File.Create overwrites any local copy with the same name.
-                    FileStream fs = File.Create(path);
+                    fs = File.Create(path);
                     CountLen = len;
                     Len = 0;
                     int ReadLength = 0;
@@ -134,6 +135,9 @@ namespace DORTARIA
             }
             catch (Exception e)
             {
+                // A read or write that fails partway closes the file, so the partial copy is not
+                // left locked.
+                if (fs != null) fs.Close();
                 MessageBox.Show(e.ToString());
             }
             // This hides the progress picture on every path, including after an exception.
@@ -406,9 +410,10 @@ namespace DORTARIA
                 return;
             }
             // The grid columns are read by fixed position: 0 id, 2 name, 8 contact, 9 mobile, 18
-            // address. Reordering the grid columns breaks this. int.Parse throws if column 0 is
-            // not a number.
-            int kcorpid = int.Parse(Convert.ToString(dv_grid.CurrentRow.Cells[0].Value));
+            // address. Reordering the grid columns breaks this. A row whose column 0 is not a
+            // number, such as the blank padding row, is skipped.
+            int kcorpid;
+            if (!int.TryParse(Convert.ToString(dv_grid.CurrentRow.Cells[0].Value), out kcorpid)) { return; }
             string un = Convert.ToString(dv_grid.CurrentRow.Cells[2].Value);
             string ulk = Convert.ToString(dv_grid.CurrentRow.Cells[8].Value);
             string umo = Convert.ToString(dv_grid.CurrentRow.Cells[9].Value);
@@ -469,7 +474,8 @@ namespace DORTARIA
             {
                 return;
             }
-            int kcorpid = int.Parse(Convert.ToString(dv_grid.CurrentRow.Cells[0].Value));
+            int kcorpid;
+            if (!int.TryParse(Convert.ToString(dv_grid.CurrentRow.Cells[0].Value), out kcorpid)) { return; }
             KcorpFrm frm = new KcorpFrm(kcorpid);
             // The editor can ask this list to refresh through refreshData while it is open.
             frm.refreshData += new EventHandler(ff_refreshData);
@@ -495,9 +501,9 @@ namespace DORTARIA
                     break;
                 case "3":
                     // This range runs Monday to Sunday. DayOfWeek formatted with "d" gives its
-                    // number, Monday being 1. Example: on a Wednesday (3) it starts 2 days back,
-                    // on Monday, and ends on Sunday.
-                    txtbegintime.Value = nowday.AddDays(1 - Convert.ToInt32(nowday.DayOfWeek.ToString("d")));
+                    // number, Monday being 1 and Sunday 0, so (n + 6) % 7 is the days since Monday.
+                    // Example: on a Wednesday (3) it starts 2 days back, on a Sunday 6 days back.
+                    txtbegintime.Value = nowday.AddDays(-((Convert.ToInt32(nowday.DayOfWeek.ToString("d")) + 6) % 7));
                     txtendtime.Value = txtbegintime.Value.AddDays(6);
                     break;
                 case "4":

@@ -529,7 +529,7 @@ namespace DORTARIA
             dv_grid_Scroll(null, null);
             if (dv_grid.RowCount > 1)
             {
-                dv_grid.FirstDisplayedScrollingRowIndex = dv_grid.RowCount - 1;
+                dv_grid.FirstDisplayedScrollingRowIndex = 0;
             }
         }
 
@@ -603,7 +603,7 @@ namespace DORTARIA
 
             if (dv_grid.Rows[dv_grid.Rows.Count - 1].Cells[0].Value.ToString() != "")
             {
-                bindingSource1.AddNew();
+                ((DataTable)dv_grid.DataSource).DefaultView.AddNew();
             }
         }
 
@@ -626,7 +626,8 @@ namespace DORTARIA
             {
                 return;
             }
-            int id = Int32.Parse(Convert.ToString(dv_grid.CurrentRow.Cells[0].Value));
+            int id;
+            if (!int.TryParse(Convert.ToString(dv_grid.CurrentRow.Cells[0].Value), out id)) { return; }
 
             KcorpFrm f = new KcorpFrm(id);
             f.refreshData += new EventHandler(this.ff_refreshData);
@@ -784,7 +785,7 @@ namespace DORTARIA
                 }
                 if (dv_grid.Rows[dv_grid.Rows.Count - 1].Cells[0].Value.ToString() == "")
                 {
-                    bindingSource1.RemoveAt(dv_grid.Rows.Count - 1);
+                    ((DataTable)dv_grid.DataSource).DefaultView.Delete(dv_grid.Rows.Count - 1);
                 }
             }
         }

@@ -91,9 +91,8 @@ namespace DORTARIA
             BindData_sale();
             if (dv_gridsale.RowCount > 1)
             {
-                // Rows are sorted by id descending, so this scrolls to the oldest order, not the
-                // one just added.
-                dv_gridsale.FirstDisplayedScrollingRowIndex = dv_gridsale.RowCount - 1;
+                // Rows are sorted by id descending, so the order just added is the first row.
+                dv_gridsale.FirstDisplayedScrollingRowIndex = 0;
             }
         }
         private void tm_updatesale_Click(object sender, EventArgs e)
@@ -233,10 +232,10 @@ namespace DORTARIA
             {
                 return;
             }
-            // Appends an empty row to the shared binding source so the grid can keep scrolling;
+            // Appends an empty row to this grid's own table so the grid can keep scrolling;
             // these padding rows have a blank first cell, which the delete and edit handlers treat
             // as nothing selected.
-            bindingSource1.AddNew();
+            ((DataTable)dv_gridsale.DataSource).DefaultView.AddNew();
         }
 
         private void dv_gridsale_SizeChanged(object sender, EventArgs e)
@@ -251,7 +250,7 @@ namespace DORTARIA
                 // removed again.
                 if (dv_gridsale.Rows[dv_gridsale.Rows.Count - 1].Cells[0].Value.ToString() == "")
                 {
-                    bindingSource1.RemoveAt(dv_gridsale.Rows.Count - 1);
+                    ((DataTable)dv_gridsale.DataSource).DefaultView.Delete(dv_gridsale.Rows.Count - 1);
                 }
             }
         }
@@ -317,7 +316,7 @@ namespace DORTARIA
             BindData_saleout();
             if (dv_gridsaleout.RowCount > 1)
             {
-                dv_gridsaleout.FirstDisplayedScrollingRowIndex = dv_gridsaleout.RowCount - 1;
+                dv_gridsaleout.FirstDisplayedScrollingRowIndex = 0;
             }
         }
         private void tm_updatesaleout_Click(object sender, EventArgs e)
@@ -443,7 +442,7 @@ namespace DORTARIA
             {
                 return;
             }
-            bindingSource1.AddNew();
+            ((DataTable)dv_gridsaleout.DataSource).DefaultView.AddNew();
         }
 
         private void dv_gridsaleout_SizeChanged(object sender, EventArgs e)
@@ -456,7 +455,7 @@ namespace DORTARIA
                 }
                 if (dv_gridsaleout.Rows[dv_gridsaleout.Rows.Count - 1].Cells[0].Value.ToString() == "")
                 {
-                    bindingSource1.RemoveAt(dv_gridsaleout.Rows.Count - 1);
+                    ((DataTable)dv_gridsaleout.DataSource).DefaultView.Delete(dv_gridsaleout.Rows.Count - 1);
                 }
             }
         }
@@ -489,7 +488,7 @@ namespace DORTARIA
                 BindData_service();
                 if (dv_gridservice.RowCount > 1)
                 {
-                    dv_gridservice.FirstDisplayedScrollingRowIndex = dv_gridservice.RowCount - 1;
+                    dv_gridservice.FirstDisplayedScrollingRowIndex = 0;
                 }
             }
         }
@@ -631,7 +630,7 @@ namespace DORTARIA
             BindData_income();
             if (dv_gridincome.RowCount > 1)
             {
-                dv_gridincome.FirstDisplayedScrollingRowIndex = dv_gridincome.RowCount - 1;
+                dv_gridincome.FirstDisplayedScrollingRowIndex = 0;
             }
         }
         private void tm_updateincome_Click(object sender, EventArgs e)
@@ -641,7 +640,9 @@ namespace DORTARIA
                 return;
             }
 
-            int income_id = int.Parse(Convert.ToString(dv_gridincome.CurrentRow.Cells[0].Value));
+            // A blank padding row has no id and is skipped.
+            int income_id;
+            if (!int.TryParse(Convert.ToString(dv_gridincome.CurrentRow.Cells[0].Value), out income_id)) { return; }
             
             IncomeFrm ff = new IncomeFrm(income_id, txtunid.Text, txtunname.Text, 2);
              
@@ -670,8 +671,9 @@ namespace DORTARIA
                 {
                     return;
                 }
-                // int.Parse throws on a blank padding row; the try below does not cover this line.
-                int income_id = int.Parse(Convert.ToString(dv_gridincome.CurrentRow.Cells[0].Value));
+                // A blank padding row has no id and is skipped.
+                int income_id;
+                if (!int.TryParse(Convert.ToString(dv_gridincome.CurrentRow.Cells[0].Value), out income_id)) { return; }
                 try
                 {
                     strsql = string.Format(@"delete from x_income where income_id=" + income_id);
@@ -729,7 +731,7 @@ namespace DORTARIA
             {
                 return;
             }
-            bindingSource1.AddNew();
+            ((DataTable)dv_gridincome.DataSource).DefaultView.AddNew();
         }
 
         private void dv_gridincome_SizeChanged(object sender, EventArgs e)
@@ -742,7 +744,7 @@ namespace DORTARIA
                 }
                 if (dv_gridincome.Rows[dv_gridincome.Rows.Count - 1].Cells[0].Value.ToString() == "")
                 {
-                    bindingSource1.RemoveAt(dv_gridincome.Rows.Count - 1);
+                    ((DataTable)dv_gridincome.DataSource).DefaultView.Delete(dv_gridincome.Rows.Count - 1);
                 }
             }
         }

@@ -28,6 +28,11 @@ namespace DORTARIA.Tests
             {
                 Assert.Equal(new[] { "KH001", "KH002" }, Codes(f));
                 Assert.Equal("共2条记录", Ui.Get<Control>(f, "lbsum").Text);
+                // this week runs from its Monday to its Sunday, today included
+                Ui.Get<ComboBox>(f, "ddltime").SelectedIndex = 2;
+                DateTime monday = Ui.Get<DateTimePicker>(f, "txtbegintime").Value.Date;
+                Assert.Equal(DayOfWeek.Monday, monday.DayOfWeek);
+                Assert.InRange(DateTime.Today, monday, Ui.Get<DateTimePicker>(f, "txtendtime").Value);
                 Ui.Get<ComboBox>(f, "ddltime").SelectedIndex = 8;
                 Assert.Equal(new[] { "KH001", "KH002", "KH003" }, Codes(f));
 
@@ -79,6 +84,28 @@ namespace DORTARIA.Tests
                 var said = Ui.Run(() => tab.SelectedTab = Ui.Get<TabPage>(f, "tabchance"));
                 Assert.Equal(new[] { "无相关权限!" }, said);
                 Assert.NotSame(Ui.Get<TabPage>(f, "tabchance"), tab.SelectedTab);
+            }
+        }
+
+        [Fact]
+        public void PaddingRowGoesToTheCustomerListNotToTheShownTab()
+        {
+            TestDb.Reset();
+            TestDb.Exec("WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i+1 FROM n WHERE i<10) INSERT INTO x_kcorp(kcorp_code,kcorp_name,kcorp_man,kcorp_addtime) SELECT 'KC'||i,'客户'||i,kcorp_man,kcorp_addtime FROM n, x_kcorp WHERE kcorp_code='KH002'");
+            Ui.SignIn("admin", "admin");
+            using (Form f = StartTests.StartOnTab("tabchance"))
+            {
+                var list = Ui.Get<DataGridView>(f, "dv_grid");
+                var chance = Ui.Get<DataGridView>(f, "dv_gridchance");
+                Ui.Call(f, "dv_grid_Scroll", null, null);
+                Assert.Equal(13, list.Rows.Count);
+                Assert.Equal("", list.Rows[12].Cells[0].Value.ToString());
+                Assert.Equal(0, chance.Rows.Count);
+                // the window grows until every customer shows: the padding row goes again
+                f.Height += 400;
+                Application.DoEvents();
+                Assert.Equal(12, list.Rows.Count);
+                Assert.Equal(0, chance.Rows.Count);
             }
         }
 

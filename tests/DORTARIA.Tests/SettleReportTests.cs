@@ -21,6 +21,13 @@ namespace DORTARIA.Tests
                 var yes = Ui.Get<RadioButton>(f, "rbyes");
                 Assert.Equal("1000", Ui.Get<Label>(f, "lbmoney").Text);
                 Assert.Equal(1000m, decimal.Parse(owed.Text));
+                // a lone dot, or nothing, counts as nothing paid: all is owed, and settling asks first
+                paid.Text = ".";
+                Assert.Equal("1,000.00", owed.Text);
+                yes.Checked = true;
+                Assert.Single(Ui.Run(() => Ui.Click(f, "rbyes_Click"), DialogResult.Cancel));
+                paid.Text = "";
+                Assert.Equal("1,000.00", owed.Text);
                 paid.Text = "400";
                 Assert.Equal("600.00", owed.Text);
                 yes.Checked = true;
@@ -51,6 +58,10 @@ namespace DORTARIA.Tests
             using (Form f = StartTests.Start("buyoutcash", "CT001"))
             {
                 Assert.Equal(300m, decimal.Parse(Ui.Get<Label>(f, "lbowenmoney").Text));
+                Ui.Get<TextBox>(f, "txtcashmoney").Text = ".";
+                Assert.Equal("300.00", Ui.Get<Label>(f, "lbowenmoney").Text);
+                Ui.Get<TextBox>(f, "txtcashmoney").Text = "";
+                Assert.Equal("300.00", Ui.Get<Label>(f, "lbowenmoney").Text);
                 Ui.Get<TextBox>(f, "txtcashmoney").Text = "100";
                 Assert.Equal("200.00", Ui.Get<Label>(f, "lbowenmoney").Text);
                 Assert.Equal(new[] { "操作成功!" }, Ui.Run(() => Ui.Click(f, "btn_save_Click")));

@@ -107,6 +107,39 @@ namespace DORTARIA.Tests
             }
         }
 
+        /// <summary>
+        /// Blank padding rows: a tab's grid pads its own table when scrolled, whichever list was
+        /// bound last; edit and delete pass over the padding row.
+        /// </summary>
+        [Theory]
+        [InlineData("chance", "tabchance", "x_chance(chance_kcorp)", "2")]
+        [InlineData("quote", "tabquote", "x_quote(quote_kcorp)", "2")]
+        [InlineData("pact", "tabpact", "x_pact(pact_corp)", "2")]
+        [InlineData("sale", "tabsale", "x_Sale(Sale_kcorp)", "2")]
+        [InlineData("saleout", "tabsaleout", "x_Saleout(Saleout_kcorp)", "2")]
+        [InlineData("income", "tabpayout", "x_income(income_corp,income_sort)", "2,2")]
+        public void PaddingRowStaysInItsOwnGrid(string kind, string tab, string table, string values)
+        {
+            TestDb.Reset();
+            TestDb.Exec("WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i+1 FROM n WHERE i<10) INSERT INTO " + table + " SELECT " + values + " FROM n");
+            Ui.SignIn("admin", "admin");
+            using (Form f = StartTests.StartOnTab(tab))
+            {
+                var grid = Ui.Get<DataGridView>(f, "dv_grid" + kind);
+                var list = Ui.Get<DataGridView>(f, "dv_grid");
+                // a search that finds no customer binds the customer table last; this tab stays shown
+                Ui.Get<TextBox>(f, "txtkey").Text = "无此客户";
+                Ui.Click(f, "btn_search_Click");
+                Ui.Call(f, "dv_grid" + kind + "_Scroll", null, null);
+                Assert.Equal(0, list.Rows.Count);
+                Assert.Equal(11, grid.Rows.Count);
+                Assert.Equal("", grid.Rows[10].Cells[0].Value.ToString());
+                grid.CurrentCell = grid.Rows[10].Cells[1];
+                Ui.Run(() => { Ui.Click(f, "tm_update" + kind + "_Click"); Ui.Click(f, "tm_del" + kind + "_Click"); });
+                Assert.Equal(10L, Db("select count(*) from " + table.Substring(0, table.IndexOf('('))));
+            }
+        }
+
         [Fact]
         public void RefusalsAuditedOrderHandledServiceAndRequiredFields()
         {

@@ -39,8 +39,10 @@ namespace DORTARIA.API
 				new System.Xml.Serialization.XmlSerializer(typeof(Config));
 			
 			System.IO.StreamReader reader = new System.IO.StreamReader(file);
-			Config c = ser.Deserialize(reader) as Config;
-			reader.Close();
+			Config c;
+			// Closed even when the XML is malformed, so the file is not left locked.
+			try { c = ser.Deserialize(reader) as Config; }
+			finally { reader.Close(); }
 			
 			return c;
 		}

@@ -56,7 +56,7 @@ namespace DORTARIA.Reporting
             string[] files = Directory.GetFiles(Application.StartupPath.ToString() + "\\Reporting\\" + sort + "\\");
             foreach (string fileFullName in files)
             {
-                if (".frx".IndexOf(fileFullName.Substring(fileFullName.LastIndexOf(".") + 1)) > -1)
+                if (fileFullName.Substring(fileFullName.LastIndexOf(".") + 1) == "frx")
                 {
                     // Drops the extension so the grid shows "Sales" for "Sales.frx"; the delete
                     // and edit handlers add ".frx" back to rebuild the file name.
@@ -98,6 +98,9 @@ namespace DORTARIA.Reporting
         {
             FrsetFrm form = new FrsetFrm(sort, "", "", ds1, ds2, ds3);
             form.ShowDialog();
+            form.Dispose();
+            // The new template is listed at once.
+            Band();
         }
         #endregion
 
@@ -111,6 +114,7 @@ namespace DORTARIA.Reporting
             filename = Convert.ToString(dv_grid.CurrentRow.Cells[0].Value) + ".frx";
             FrsetFrm form = new FrsetFrm(sort, filename, "", ds1, ds2, ds3);
             form.ShowDialog();
+            form.Dispose();
         }
         #endregion
 
