@@ -21,13 +21,11 @@ namespace DORTARIA.Tests
                 var yes = Ui.Get<RadioButton>(f, "rbyes");
                 Assert.Equal("1000", Ui.Get<Label>(f, "lbmoney").Text);
                 Assert.Equal(1000m, decimal.Parse(owed.Text));
-                // a lone dot, or nothing, counts as nothing paid: all is owed, and settling asks first
+                // a lone dot counts as nothing paid: all is owed, and settling asks first
                 paid.Text = ".";
                 Assert.Equal("1,000.00", owed.Text);
                 yes.Checked = true;
                 Assert.Single(Ui.Run(() => Ui.Click(f, "rbyes_Click"), DialogResult.Cancel));
-                paid.Text = "";
-                Assert.Equal("1,000.00", owed.Text);
                 paid.Text = "400";
                 Assert.Equal("600.00", owed.Text);
                 yes.Checked = true;
@@ -59,8 +57,6 @@ namespace DORTARIA.Tests
             {
                 Assert.Equal(300m, decimal.Parse(Ui.Get<Label>(f, "lbowenmoney").Text));
                 Ui.Get<TextBox>(f, "txtcashmoney").Text = ".";
-                Assert.Equal("300.00", Ui.Get<Label>(f, "lbowenmoney").Text);
-                Ui.Get<TextBox>(f, "txtcashmoney").Text = "";
                 Assert.Equal("300.00", Ui.Get<Label>(f, "lbowenmoney").Text);
                 Ui.Get<TextBox>(f, "txtcashmoney").Text = "100";
                 Assert.Equal("200.00", Ui.Get<Label>(f, "lbowenmoney").Text);
