@@ -9,7 +9,7 @@ using Xunit;
 
 namespace DORTARIA.Tests
 {
-    /// <summary>Customer window jobs: add/edit, shown columns, import, allot, source, SMS, mail.</summary>
+    /// <summary>Customer window actions: add/edit, shown columns, import, allot, source, SMS, mail.</summary>
     public class CustomerScreenTests
     {
         static readonly string Today = DateTime.Now.ToString("yyyy-MM-dd");

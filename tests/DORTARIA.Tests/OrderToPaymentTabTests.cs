@@ -7,7 +7,7 @@ using Xunit;
 namespace DORTARIA.Tests
 {
     /// <summary>The customer window's order, shipment, service and payment tabs.</summary>
-    public class TabTests2
+    public class OrderToPaymentTabTests
     {
         static Form Open(string tab)
         {
@@ -29,13 +29,13 @@ namespace DORTARIA.Tests
         [Theory]
         [InlineData("sale", "XS", 9)]
         [InlineData("saleout", "TH", 10)]
-        public void OrderAddEditDeleteKeepsFinanceRow(string t, string prefix, int moneyCol)
+        public void OrderAddEditDeleteKeepsFinanceRow(string kind, string prefix, int moneyCol)
         {
-            using (Form f = Open("tab" + t))
+            using (Form f = Open("tab" + kind))
             {
-                var grid = Ui.Get<DataGridView>(f, "dv_grid" + t);
-                Ui.Run(() => Ui.Click(f, "tm_add" + t + "_Click"), Ui.Fill("txtmoney", "100.5", "txtyscode", "Y1"));
-                Ui.Run(() => Ui.Click(f, "tm_add" + t + "_Click"), Ui.Fill("txtmoney", "200"));
+                var grid = Ui.Get<DataGridView>(f, "dv_grid" + kind);
+                Ui.Run(() => Ui.Click(f, "tm_add" + kind + "_Click"), Ui.Fill("txtmoney", "100.5", "txtyscode", "Y1"));
+                Ui.Run(() => Ui.Click(f, "tm_add" + kind + "_Click"), Ui.Fill("txtmoney", "200"));
                 string code = (string)grid.Rows[1].Cells[1].Value;
                 Assert.StartsWith(prefix, code);
                 Assert.NotEqual(code, grid.Rows[0].Cells[1].Value);
@@ -43,25 +43,25 @@ namespace DORTARIA.Tests
                 // the totals row stands above the horizontal scroll bar, not under it
                 var bar = grid.Controls.OfType<HScrollBar>().First();
                 Assert.True(!bar.Visible || grid.Controls.OfType<DataGridView>().First().Bottom <= bar.Top);
-                string fin = "select finance_money||'/'||finance_corp||'/'||finance_state from x_finance where finance_sort='" + t + "' and finance_chittycode='" + code + "'";
+                string fin = "select finance_money||'/'||finance_corp||'/'||finance_state from x_finance where finance_sort='" + kind + "' and finance_chittycode='" + code + "'";
                 Assert.Equal("100.5/2/1", Db(fin));
-                Assert.Equal("李娜/admin/1", Db("select " + t + "_linkman||'/'||" + t + "_mademan||'/'||" + t + "_man from x_" + t + " where " + t + "_code='" + code + "'"));
+                Assert.Equal("李娜/admin/1", Db("select " + kind + "_linkman||'/'||" + kind + "_mademan||'/'||" + kind + "_man from x_" + kind + " where " + kind + "_code='" + code + "'"));
 
                 grid.CurrentCell = grid.Rows[1].Cells[1];
                 string ys = null;
-                Ui.Run(() => Ui.Click(f, "tm_update" + t + "_Click"), d => { ys = Ui.Get<TextBox>(d, "txtyscode").Text; Ui.Fill("txtmoney", "150")(d); });
+                Ui.Run(() => Ui.Click(f, "tm_update" + kind + "_Click"), d => { ys = Ui.Get<TextBox>(d, "txtyscode").Text; Ui.Fill("txtmoney", "150")(d); });
                 Assert.Equal("Y1", ys);
                 Assert.Equal("150.0/2/1", Db(fin));
                 Assert.Equal("350.00", Summary(grid, moneyCol));
 
                 // the order and its finance row are saved together or not at all
                 TestDb.Exec("ALTER TABLE x_finance RENAME TO x_finance_off");
-                Assert.Equal(new[] { "操作失败!" }, Ui.Run(() => Ui.Click(f, "tm_update" + t + "_Click"), Ui.Fill("txtmoney", "999")));
+                Assert.Equal(new[] { "操作失败!" }, Ui.Run(() => Ui.Click(f, "tm_update" + kind + "_Click"), Ui.Fill("txtmoney", "999")));
                 TestDb.Exec("ALTER TABLE x_finance_off RENAME TO x_finance");
-                Assert.Equal(0L, Db("select count(*) from x_" + t + " where " + t + "_money=999"));
+                Assert.Equal(0L, Db("select count(*) from x_" + kind + " where " + kind + "_money=999"));
 
                 grid.CurrentCell = grid.Rows[1].Cells[1];
-                Ui.Run(() => Ui.Click(f, "tm_del" + t + "_Click"));
+                Ui.Run(() => Ui.Click(f, "tm_del" + kind + "_Click"));
                 Assert.Null(Db(fin));
                 Assert.Equal(1, grid.Rows.Count);
             }

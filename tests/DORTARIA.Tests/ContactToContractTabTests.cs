@@ -6,7 +6,7 @@ using Xunit;
 namespace DORTARIA.Tests
 {
     /// <summary>Customer window tabs: contacts, follow-ups, opportunities, quotes, contracts.</summary>
-    public class TabTests1
+    public class ContactToContractTabTests
     {
         // Signs in, opens the customer window, clicks the first customer (杭州远景, id 2) and selects the tab.
         static Form Open(string tab)
