@@ -84,25 +84,25 @@ namespace DORTARIA
             if ((char.IsNumber(e.KeyChar)) || (e.KeyChar == '.') || (Convert.ToInt32(e.KeyChar) == 8) || (Convert.ToInt32(e.KeyChar) == Convert.ToInt32('.')))
             {
                 e.Handled = false;
-                int Dotnum = 0, Numnum = 0;
-                bool Dotqian = false;
+                int dotCount = 0, decimalDigits = 0;
+                bool dotSeen = false;
                 for (int i = 0; i < txtcashmoney.Text.Length; i++)
                 {
                     if (txtcashmoney.Text[i] == '.')
                     {
-                        Dotnum += 1;
-                        Dotqian = true;
+                        dotCount += 1;
+                        dotSeen = true;
                     }
                     // Counts digits after the dot. With "12.34" and the caret at the end, '5'
                     // makes the count 2 and is rejected.
-                    if ((Dotqian) && (char.IsNumber(txtcashmoney.Text[i]) == true) && (Convert.ToInt32(e.KeyChar) != 8) && (Convert.ToInt32(e.KeyChar) != Convert.ToInt32('.')))
-                        Numnum += 1;
-                    if ((Dotnum >= 1) && (Convert.ToInt32(e.KeyChar) == Convert.ToInt32('.')) && (txtcashmoney.SelectedText.IndexOf('.') == -1))
+                    if ((dotSeen) && (char.IsNumber(txtcashmoney.Text[i]) == true) && (Convert.ToInt32(e.KeyChar) != 8) && (Convert.ToInt32(e.KeyChar) != Convert.ToInt32('.')))
+                        decimalDigits += 1;
+                    if ((dotCount >= 1) && (Convert.ToInt32(e.KeyChar) == Convert.ToInt32('.')) && (txtcashmoney.SelectedText.IndexOf('.') == -1))
                         e.Handled = true;
                     // A dot is refused if more than two characters would follow it.
-                    if ((Dotqian == false) && (Convert.ToInt32(e.KeyChar) == Convert.ToInt32('.')) && (txtcashmoney.Text.Length - txtcashmoney.SelectionStart - txtcashmoney.SelectedText.Length > 2))
+                    if ((dotSeen == false) && (Convert.ToInt32(e.KeyChar) == Convert.ToInt32('.')) && (txtcashmoney.Text.Length - txtcashmoney.SelectionStart - txtcashmoney.SelectedText.Length > 2))
                         e.Handled = true;
-                    if ((Numnum == 2) && (txtcashmoney.SelectionStart > txtcashmoney.Text.IndexOf('.')) && (txtcashmoney.SelectedText.Length == 0))
+                    if ((decimalDigits == 2) && (txtcashmoney.SelectionStart > txtcashmoney.Text.IndexOf('.')) && (txtcashmoney.SelectedText.Length == 0))
                         if ((Convert.ToInt32(e.KeyChar) != Convert.ToInt32('.')) && (Convert.ToInt32(e.KeyChar) != 8))
                             e.Handled = true;
                 }

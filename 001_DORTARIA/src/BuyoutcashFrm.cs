@@ -76,27 +76,27 @@ namespace DORTARIA
             if (char.IsNumber(e.KeyChar) || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '.')
             {
                 e.Handled = false;
-                int vj = 0;
-                int vjs = 0;
-                bool bli = false;
+                int dotCount = 0;
+                int decimalDigits = 0;
+                bool dotSeen = false;
                 for (int i = 0; i < txtcashmoney.Text.Length; i++)
                 {
                     if (txtcashmoney.Text[i] == '.')
                     {
-                        vj++;
-                        bli = true;
+                        dotCount++;
+                        dotSeen = true;
                     }
-                    if (bli && char.IsNumber(txtcashmoney.Text[i]) && e.KeyChar != 8 && e.KeyChar != '.') vjs++;
+                    if (dotSeen && char.IsNumber(txtcashmoney.Text[i]) && e.KeyChar != 8 && e.KeyChar != '.') decimalDigits++;
                     // A second dot is refused unless the selection being replaced contains the
                     // existing one.
-                    if (vj >= 1 && e.KeyChar == '.' && txtcashmoney.SelectedText.IndexOf('.') == -1) e.Handled = true;
+                    if (dotCount >= 1 && e.KeyChar == '.' && txtcashmoney.SelectedText.IndexOf('.') == -1) e.Handled = true;
                     // Typing a dot is blocked if more than two characters would follow it. For
                     // example, "12345" with the caret after "1".
-                    if (!bli && e.KeyChar == '.') { if (txtcashmoney.Text.Length - txtcashmoney.SelectionStart - txtcashmoney.SelectedText.Length > 2) e.Handled = true; }
+                    if (!dotSeen && e.KeyChar == '.') { if (txtcashmoney.Text.Length - txtcashmoney.SelectionStart - txtcashmoney.SelectedText.Length > 2) e.Handled = true; }
                     // Once two digits follow the dot, a further digit typed after it is blocked
                     // unless it replaces a selection. For example, "3.14" with the caret at the
                     // end.
-                    if (vjs == 2 && txtcashmoney.SelectionStart > txtcashmoney.Text.IndexOf('.') && txtcashmoney.SelectedText.Length == 0 && e.KeyChar != '.' && e.KeyChar != 8) e.Handled = true;
+                    if (decimalDigits == 2 && txtcashmoney.SelectionStart > txtcashmoney.Text.IndexOf('.') && txtcashmoney.SelectedText.Length == 0 && e.KeyChar != '.' && e.KeyChar != 8) e.Handled = true;
                 }
             }
             else e.Handled = true;

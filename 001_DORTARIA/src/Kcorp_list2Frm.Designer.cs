@@ -768,7 +768,7 @@ namespace DORTARIA
 			this.mytab.SelectedIndex = 0;
 			this.mytab.Size = new System.Drawing.Size(837, 210);
 			this.mytab.TabIndex = 63;
-			this.mytab.Selected += new System.Windows.Forms.TabControlEventHandler(this.customTabControl1_Selected);
+			this.mytab.Selected += new System.Windows.Forms.TabControlEventHandler(this.mytab_Selected);
 			// 
 			// tablinkman
 			// 

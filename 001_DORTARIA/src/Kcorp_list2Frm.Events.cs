@@ -96,20 +96,20 @@ namespace DORTARIA
                     // ReadLength. The loop ends when it returns no buffer or a zero length.
                     byte[] buffer = so.ReadFileBtyes(filename, 0, ref ReadLength);
                     int StartPos = 0;
-                    // zie is one thousandth of the file size, with a floor of 1. This avoids
+                    // bytesPerStep is one thousandth of the file size, with a floor of 1. This avoids
                     // division by zero for files under 1000 bytes. Example: len 2,000,000 gives
-                    // zie 2000, so after 1,000,000 bytes fl is 500.
-                    long zie = Math.Max(len / 1000, 1);
+                    // bytesPerStep 2000, so after 1,000,000 bytes stepsDone is 500.
+                    long bytesPerStep = Math.Max(len / 1000, 1);
                     while (buffer != null && ReadLength > 0)
                     {
                         fs.Write(buffer, 0, ReadLength);
                         StartPos += buffer.Length;
                         Len += buffer.Length;
                         buffer = so.ReadFileBtyes(filename, StartPos, ref ReadLength);
-                        int fl = (int)(StartPos / zie);
-                        // The progress picture stays visible until fl reaches 1000, which is the
+                        int stepsDone = (int)(StartPos / bytesPerStep);
+                        // The progress picture stays visible until stepsDone reaches 1000, which is the
                         // whole file.
-                        if (fl < 1000)
+                        if (stepsDone < 1000)
                         {
                             progressBar1.Visible = true;
                         }
@@ -144,7 +144,7 @@ namespace DORTARIA
             progressBar1.Visible = false;
         }
         //其他选项卡
-        private void customTabControl1_Selected(object sender, TabControlEventArgs e)
+        private void mytab_Selected(object sender, TabControlEventArgs e)
         {
             //联系人
             if (Login.s_addkcorp != "1")

@@ -38,12 +38,12 @@ namespace DORTARIA.Reporting
 
         private void Fr_listFrm_Load(object sender, EventArgs e)
         {
-            Band();
+            BindData();
         }
         #endregion
 
         #region 加载数据
-        private void Band()
+        private void BindData()
         {
             // Removes rows from the end until the grid is empty, so a reload after a delete does
             // not duplicate entries.
@@ -87,7 +87,7 @@ namespace DORTARIA.Reporting
                 if (File.Exists(filepath))
                 {
                     File.Delete(filepath);
-                    Band();
+                    BindData();
                 }
             }
         }
@@ -100,7 +100,7 @@ namespace DORTARIA.Reporting
             form.ShowDialog();
             form.Dispose();
             // The new template is listed at once.
-            Band();
+            BindData();
         }
         #endregion
 
