@@ -47,7 +47,7 @@ namespace DORTARIA
         /// </summary>
         void getdata()
         {
-            strsql = string.Format("select * from x_Buy where buy_code='" + (this.code ?? "").Replace("'", "''") + "'");
+            strsql = "select * from x_Buy where buy_code='" + (this.code ?? "").Replace("'", "''") + "'";
             DataTable dt_buy = con.getDT(strsql);
             if (dt_buy.Rows.Count != 0)
             {
@@ -81,7 +81,7 @@ namespace DORTARIA
         /// </summary>
         private void txtcashmoney_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((char.IsNumber(e.KeyChar)) || (e.KeyChar == '.') || (Convert.ToInt32(e.KeyChar) == 8) || (Convert.ToInt32(e.KeyChar) == Convert.ToInt32('.')))
+            if ((char.IsNumber(e.KeyChar)) || (e.KeyChar == '.') || (e.KeyChar == 8))
             {
                 e.Handled = false;
                 int dotCount = 0, decimalDigits = 0;
@@ -95,15 +95,15 @@ namespace DORTARIA
                     }
                     // Counts digits after the dot. With "12.34" and the caret at the end, '5'
                     // makes the count 2 and is rejected.
-                    if ((dotSeen) && (char.IsNumber(txtcashmoney.Text[i]) == true) && (Convert.ToInt32(e.KeyChar) != 8) && (Convert.ToInt32(e.KeyChar) != Convert.ToInt32('.')))
+                    if ((dotSeen) && (char.IsNumber(txtcashmoney.Text[i]) == true) && (e.KeyChar != 8) && (e.KeyChar != '.'))
                         decimalDigits += 1;
-                    if ((dotCount >= 1) && (Convert.ToInt32(e.KeyChar) == Convert.ToInt32('.')) && (txtcashmoney.SelectedText.IndexOf('.') == -1))
+                    if ((dotCount >= 1) && (e.KeyChar == '.') && (txtcashmoney.SelectedText.IndexOf('.') == -1))
                         e.Handled = true;
                     // A dot is refused if more than two characters would follow it.
-                    if ((dotSeen == false) && (Convert.ToInt32(e.KeyChar) == Convert.ToInt32('.')) && (txtcashmoney.Text.Length - txtcashmoney.SelectionStart - txtcashmoney.SelectedText.Length > 2))
+                    if ((dotSeen == false) && (e.KeyChar == '.') && (txtcashmoney.Text.Length - txtcashmoney.SelectionStart - txtcashmoney.SelectedText.Length > 2))
                         e.Handled = true;
                     if ((decimalDigits == 2) && (txtcashmoney.SelectionStart > txtcashmoney.Text.IndexOf('.')) && (txtcashmoney.SelectedText.Length == 0))
-                        if ((Convert.ToInt32(e.KeyChar) != Convert.ToInt32('.')) && (Convert.ToInt32(e.KeyChar) != 8))
+                        if ((e.KeyChar != '.') && (e.KeyChar != 8))
                             e.Handled = true;
                 }
             }

@@ -73,7 +73,7 @@ namespace DORTARIA
         {
 
             // Only digits, a dot and backspace (8) are accepted.
-            if (char.IsNumber(e.KeyChar) || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '.')
+            if (char.IsNumber(e.KeyChar) || e.KeyChar == '.' || e.KeyChar == 8)
             {
                 e.Handled = false;
                 int dotCount = 0;

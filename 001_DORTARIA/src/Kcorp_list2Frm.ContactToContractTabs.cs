@@ -149,11 +149,10 @@ namespace DORTARIA
                 return;
             }
 
-            DataTable DT2 = new DataTable();
             // The customer id is trimmed and single quotes are doubled before being placed in the
             // literal. The same rule applies to every customer filter below.
             sql = "select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.link_corp)as corp_name,(select phase_name from x_phase where phase_id=a.link_phase)as phase_name,(select style_name from x_style where style_id=a.link_style)as style_name,(select staff_name from x_staff where staff_id=a.link_man)as man_name from x_link a  where a.link_corp='" + txtunid.Text.Trim().Replace("'", "''") + "' order by a.link_id desc";
-            DT2 = con.getDT(sql);
+            DataTable DT2 = con.getDT(sql);
             dv_gridlink.DataSource = DT2;
 
         }
@@ -276,14 +275,13 @@ namespace DORTARIA
             }
             // 清空SummaryColumns 中的元素
             dv_gridchance.SummaryColumns = new string[0];
-            DataTable DT2 = new DataTable();
-            // string.Format has no placeholders here. The customer id is concatenated with its
-            // quotes doubled, without a Trim, unlike the other binds.
-            sql = string.Format("select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.chance_kcorp)as corp_namechance,(select phase_name from x_phase where phase_id=a.chance_phase)as phase_namechance,(select main_name from x_main where main_id=a.chance_main)as main_name,(select source_name from x_source where source_id=a.chance_source)as source_namechance,(select staff_name from x_staff where staff_id=a.chance_man)as man_namechance " +
+            // The customer id is concatenated with its quotes doubled, without a Trim, unlike the
+            // other binds.
+            sql = "select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.chance_kcorp)as corp_namechance,(select phase_name from x_phase where phase_id=a.chance_phase)as phase_namechance,(select main_name from x_main where main_id=a.chance_main)as main_name,(select source_name from x_source where source_id=a.chance_source)as source_namechance,(select staff_name from x_staff where staff_id=a.chance_man)as man_namechance " +
                 "from x_chance a where a.chance_kcorp='" + txtunid.Text.Replace("'", "''") + "' " +
-                " order by a.chance_id desc");
+                " order by a.chance_id desc";
 
-            DT2 = con.getDT(sql);
+            DataTable DT2 = con.getDT(sql);
             // bindingSource1 is shared by the opportunity, quote and contract grids. It always
             // points at the table bound by whichever BindData ran last, so the blank-row handlers
             // add and remove through their own grid's table instead.
@@ -292,9 +290,7 @@ namespace DORTARIA
 
             #region 列字段显示控制
             string sql_codition = "select * from x_column where co_sort='chance' order by co_id";
-            DataTable dt2;
-            con.getDT(sql_codition);
-            dt2 = con.getDT(sql_codition);
+            DataTable dt2 = con.getDT(sql_codition);
             // yess starts with one "0" so grid column 0 is always hidden. Character i+1 comes from
             // the i-th x_column row in co_id order and drives grid column i. For example, co_yes
             // values "1","0","1" give "0101": column 0 hidden, 1 shown, 2 hidden, 3 shown.
@@ -518,19 +514,16 @@ namespace DORTARIA
             }
             // 清空SummaryColumns 中的元素
             dv_gridquote.SummaryColumns = new string[0];
-            DataTable DT2 = new DataTable();
             // A quote_state of 2 maps to the sent-to-customer label. Every other value, including
             // null, maps to the not-sent label.
-            string strsql1 = string.Format("select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.quote_kcorp)as corp_namequote,(case a.quote_state when 2 then '已发给客户'  else '未发给客户'end) state_namequote,(select staff_name from x_staff where staff_id=a.quote_man)as man_namequote,(select transportsort_name from x_transportsort where transportsort_id=a.quote_transportsort)as transportsort_name,(select paysort_name from x_paysort where paysort_id=a.quote_paysort)as paysort_name from x_quote a where quote_kcorp='" + txtunid.Text.Trim().Replace("'", "''") + "' order by a.quote_id desc");
-            DT2 = con.getDT(strsql1);
+            string strsql1 = "select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.quote_kcorp)as corp_namequote,(case a.quote_state when 2 then '已发给客户'  else '未发给客户'end) state_namequote,(select staff_name from x_staff where staff_id=a.quote_man)as man_namequote,(select transportsort_name from x_transportsort where transportsort_id=a.quote_transportsort)as transportsort_name,(select paysort_name from x_paysort where paysort_id=a.quote_paysort)as paysort_name from x_quote a where quote_kcorp='" + txtunid.Text.Trim().Replace("'", "''") + "' order by a.quote_id desc";
+            DataTable DT2 = con.getDT(strsql1);
             bindingSource1.DataSource = DT2;
             dv_gridquote.DataSource = DT2; 
 
             #region 列字段显示控制
             string sql_codition = "select * from x_column where co_sort='quote' order by co_id";
-            DataTable dt2;
-            con.getDT(sql_codition);
-            dt2 = con.getDT(sql_codition);
+            DataTable dt2 = con.getDT(sql_codition);
             // Same mapping as the opportunity grid. The leading "0" hides column 0, and x_column
             // rows for 'quote' set columns 1 onward in co_id order.
             int row1 = dt2.Rows.Count; yess = "0";
@@ -744,21 +737,18 @@ namespace DORTARIA
             }
             // 清空SummaryColumns 中的元素
             dv_gridpact.SummaryColumns = new string[0];
-            DataTable DT2 = new DataTable();
             // pact_owemoney is computed in SQL as money minus billed, both cast to decimal(18,2).
             // For example, 10000.50 - 4000.25 gives 6000.25. Pact_state 1/2/3 map to the three
             // labels, and any other value maps to an empty string. A billstate of 2 means settled;
             // anything else means unsettled.
-            string strsql1 = string.Format("select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.Pact_corp)as corp_namepact,(case a.Pact_state when 1 then '未执行' when 2 then '正在执行'  when 3 then '已完成' else ''end) state_namepact,(select staff_name from x_staff where staff_id=a.Pact_man)as man_namepact,(case a.pact_billstate when 2 then '已结清'  else '未结清'end) billstate_name,(convert(decimal(18,2),a.pact_money)-convert(decimal(18,2),a.pact_billmoney)) as pact_owemoney from x_Pact a where pact_corp='" + txtunid.Text.Trim().Replace("'", "''") + "'  order by a.Pact_id desc");
-            DT2 = con.getDT(strsql1);
+            string strsql1 = "select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.Pact_corp)as corp_namepact,(case a.Pact_state when 1 then '未执行' when 2 then '正在执行'  when 3 then '已完成' else ''end) state_namepact,(select staff_name from x_staff where staff_id=a.Pact_man)as man_namepact,(case a.pact_billstate when 2 then '已结清'  else '未结清'end) billstate_name,(convert(decimal(18,2),a.pact_money)-convert(decimal(18,2),a.pact_billmoney)) as pact_owemoney from x_Pact a where pact_corp='" + txtunid.Text.Trim().Replace("'", "''") + "'  order by a.Pact_id desc";
+            DataTable DT2 = con.getDT(strsql1);
             bindingSource1.DataSource = DT2;
             dv_gridpact.DataSource = DT2; 
 
             #region 列字段显示控制
             string sql_codition = "select * from x_column where co_sort='pact' order by co_id";
-            DataTable dt2;
-            con.getDT(sql_codition);
-            dt2 = con.getDT(sql_codition);
+            DataTable dt2 = con.getDT(sql_codition);
             // Same mapping for 'pact'. The row count must cover every grid column except column 0,
             // or Substring throws.
             int row1 = dt2.Rows.Count; yess = "0";
@@ -864,7 +854,7 @@ namespace DORTARIA
                     }
                     // This line is reached only after the remote delete reported success. The id
                     // goes into the literal with single quotes doubled.
-                    strsql = string.Format("delete from x_pact where pact_id='" + delid.Replace("'", "''") + "'");
+                    strsql = "delete from x_pact where pact_id='" + delid.Replace("'", "''") + "'";
                     con.getExec(strsql);
                     MessageBox.Show("操作成功!");
                     BindData_pact();
@@ -875,7 +865,7 @@ namespace DORTARIA
                     // chooses whether to delete the record even though the file may still exist.
                     if (DialogResult.OK == MessageBox.Show("删除文件失败，是否删除文档记录信息？", "是", MessageBoxButtons.OKCancel))
                     {
-                        strsql = string.Format("delete from x_pact where pact_id='" + delid.Replace("'", "''") + "'");
+                        strsql = "delete from x_pact where pact_id='" + delid.Replace("'", "''") + "'";
                         con.getExec(strsql);
                         MessageBox.Show("操作成功!");
                         BindData_pact();

@@ -3674,7 +3674,6 @@ namespace DORTARIA
 			this.Name = "Kcorp_list2Frm";
 			this.Text = "客户管理";
 			this.Load += new System.EventHandler(this.Kcorp_list2Frm_Load);
-			this.KeyPreview = true;
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Kcorp_list2Frm_KeyDown);
 			this.Leave += new System.EventHandler(this.Kcorp_list2Frm_Leave);
 			((System.ComponentModel.ISupportInitialize)(this.kryptonPanel2)).EndInit();

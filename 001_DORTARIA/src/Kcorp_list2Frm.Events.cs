@@ -425,7 +425,7 @@ namespace DORTARIA
             txtunadd.Text = uad;
             // The tab is matched by its Name string, so these literals must match the designer
             // names of the tab pages.
-            string tagname = mytab.SelectedTab.Name.ToString();
+            string tagname = mytab.SelectedTab.Name;
             if (tagname == "tablinkman")
             {
                 BindData_linkman();
@@ -683,7 +683,7 @@ namespace DORTARIA
             for (int i = 0; i < dv_grid.Rows.Count; i++)
             {
                 #region 循环列表 取得选中的ID 多笔 以逗号连结
-                DataGridViewRow r = (DataGridViewRow)dv_grid.Rows[i];
+                DataGridViewRow r = dv_grid.Rows[i];
 
                 int j = r.Index;
                 if (r.Selected && dv_grid.Rows[j].Cells["kcorp_id"].Value.ToString() != "")

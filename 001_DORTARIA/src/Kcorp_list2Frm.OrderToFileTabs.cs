@@ -20,13 +20,12 @@ namespace DORTARIA
             // Totals are switched off before rebinding so the summary row is not built against the
             // old or half-bound data; they are set again once the new table is in place.
             dv_gridsale.SummaryColumns = new string[] { };
-            DataTable dt = new DataTable();
             // Owed amount is order money minus billed money, both rounded to two decimals first.
             // Example: 1000.00 - 350.50 gives 650.50. The customer id is quoted with doubled
             // apostrophes because it is joined into the SQL text.
-            string strsql = string.Format(@"select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.Sale_kcorp)as corp_namesale,(case a.Sale_tally when 2 then '已审核'  else '未审核'end) tally_name,(select staff_name from x_staff where staff_id=a.Sale_man)as man_namesale,(select transportsort_name from x_transportsort where transportsort_id=a.Sale_transportsort)as transportsort_namesale,(select paysort_name from x_paysort where paysort_id=a.Sale_paysort)as paysort_namesale,(convert(decimal(18,2),a.Sale_money)-convert(decimal(18,2),a.Sale_billmoney)) as Sale_owemoney from x_Sale a where sale_kcorp='" + txtunid.Text.Trim().Replace("'", "''") + @"'  order by a.Sale_id desc");
+            string strsql = @"select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.Sale_kcorp)as corp_namesale,(case a.Sale_tally when 2 then '已审核'  else '未审核'end) tally_name,(select staff_name from x_staff where staff_id=a.Sale_man)as man_namesale,(select transportsort_name from x_transportsort where transportsort_id=a.Sale_transportsort)as transportsort_namesale,(select paysort_name from x_paysort where paysort_id=a.Sale_paysort)as paysort_namesale,(convert(decimal(18,2),a.Sale_money)-convert(decimal(18,2),a.Sale_billmoney)) as Sale_owemoney from x_Sale a where sale_kcorp='" + txtunid.Text.Trim().Replace("'", "''") + @"'  order by a.Sale_id desc";
           
-            dt = con.getDT(strsql);
+            DataTable dt = con.getDT(strsql);
             bindingSource1.DataSource = dt;
             dv_gridsale.DataSource = dt;
 
@@ -35,7 +34,6 @@ namespace DORTARIA
             // to grid columns by position, so reordering the SELECT columns or the x_column rows
             // shifts which columns are hidden.
             string strsql1 = "select * from x_column where co_sort='sale' order by co_id";
-            con.getDT(strsql1);
             DataTable dt2 = con.getDT(strsql1);
             int rowcnt = dt2.Rows.Count;
             // The string starts with a leading "0" so the first grid column (Sale_id from a.*) is
@@ -259,18 +257,16 @@ namespace DORTARIA
         {
             if (dv_grid.RowCount <= 0) { return; }
             dv_gridsaleout.SummaryColumns = new string[] { };
-            DataTable dt = new DataTable();
             // Same layout as the sales query with an extra cause_name column, so the audit text
             // lands one cell further right than in the sales list.
-            string strsql = string.Format(@"select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.Saleout_kcorp)as corp_namesaleout,(case a.Saleout_tally when 2 then '已审核'  else '未审核'end) tally_namesaleout,(select staff_name from x_staff where staff_id=a.Saleout_man)as man_namesaleout,(select transportsort_name from x_transportsort where transportsort_id=a.Saleout_transportsort)as transportsort_namesaleout,(select paysort_name from x_paysort where paysort_id=a.Saleout_paysort)as paysort_namesaleout,(select causesort_name from x_causesort where causesort_id=a.Saleout_cause)as cause_name,(convert(decimal(18,2),a.Saleout_money)-convert(decimal(18,2),a.Saleout_billmoney)) as Saleout_owemoney from x_Saleout a where saleout_kcorp='" + txtunid.Text.Trim().Replace("'", "''") + @"' order by a.Saleout_id desc");
+            string strsql = @"select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.Saleout_kcorp)as corp_namesaleout,(case a.Saleout_tally when 2 then '已审核'  else '未审核'end) tally_namesaleout,(select staff_name from x_staff where staff_id=a.Saleout_man)as man_namesaleout,(select transportsort_name from x_transportsort where transportsort_id=a.Saleout_transportsort)as transportsort_namesaleout,(select paysort_name from x_paysort where paysort_id=a.Saleout_paysort)as paysort_namesaleout,(select causesort_name from x_causesort where causesort_id=a.Saleout_cause)as cause_name,(convert(decimal(18,2),a.Saleout_money)-convert(decimal(18,2),a.Saleout_billmoney)) as Saleout_owemoney from x_Saleout a where saleout_kcorp='" + txtunid.Text.Trim().Replace("'", "''") + @"' order by a.Saleout_id desc";
 
-            dt = con.getDT(strsql);
+            DataTable dt = con.getDT(strsql);
             bindingSource1.DataSource = dt;
             dv_gridsaleout.DataSource = dt;
 
             #region 设置是否隐藏显示列
             string strsql1 = "select * from x_column where co_sort='saleout' order by co_id";
-            con.getDT(strsql1);
             DataTable dt2 = con.getDT(strsql1);
             int rowcnt = dt2.Rows.Count;
             // The same leading "0" hides the first column, Saleout_id, and lines the x_column
@@ -463,12 +459,11 @@ namespace DORTARIA
         {
             if (dv_grid.RowCount <= 0) { return; }
             
-            DataTable dt = new DataTable();
             // Service state 1 is shown as pending, 2 as in progress and any other value as done;
             // priority 2 is urgent and anything else normal.
-            string strsql = string.Format(@"select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.service_corp)as corp_nameservice,(select servicesort_name from x_servicesort where servicesort_id=a.service_sort)as sort_name,(case a.service_state when 1 then '未处理' when 2 then '处理中' else '已完成'end) state_name,(case a.service_main when 2 then '优先'  else '一般'end) main_name from x_service a where a.service_corp='" + txtunid.Text.Trim().Replace("'", "''") + @"'  order by a.service_id desc");
+            string strsql = @"select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.service_corp)as corp_nameservice,(select servicesort_name from x_servicesort where servicesort_id=a.service_sort)as sort_name,(case a.service_state when 1 then '未处理' when 2 then '处理中' else '已完成'end) state_name,(case a.service_main when 2 then '优先'  else '一般'end) main_name from x_service a where a.service_corp='" + txtunid.Text.Trim().Replace("'", "''") + @"'  order by a.service_id desc";
             
-            dt = con.getDT(strsql);
+            DataTable dt = con.getDT(strsql);
             dv_gridservice.DataSource = dt;
         }
 
@@ -527,7 +522,7 @@ namespace DORTARIA
                    bool  isdel=   judgeunservice(service_id);
                    if (!isdel)
                    {
-                       sql = string.Format(@"delete from x_service where service_id=" + int.Parse(service_id));
+                       sql = @"delete from x_service where service_id=" + int.Parse(service_id);
                        con.getExec(sql);
                        MessageBox.Show("操作成功!");
                        BindData_service();
@@ -598,13 +593,12 @@ namespace DORTARIA
         {
             if (dv_grid.RowCount <= 0) { return; }
             dv_gridincome.SummaryColumns = new string[] { };
-            DataTable dt = new DataTable();
             // The CASE looks up the name in x_kcorp when income_corpsort is 1 and in x_corp
             // otherwise. The WHERE keeps income_sort '2' only, so the label always reads as an
             // expense here.
-            string strsql = string.Format(@"select a.*,(case a.income_corpsort when 1 then (select kcorp_name from x_kcorp where kcorp_id=a.income_corp)  else (select corp_name from x_corp where corp_id=a.income_corp) end) as corp_nameincome,(case a.income_sort when 2 then '费用支出'  else '其他收入'end) AS sort_nameincome from x_income a where income_sort='2'  and a.income_corp='" + txtunid.Text.Trim().Replace("'", "''") + @"'  order by a.income_id desc");
+            string strsql = @"select a.*,(case a.income_corpsort when 1 then (select kcorp_name from x_kcorp where kcorp_id=a.income_corp)  else (select corp_name from x_corp where corp_id=a.income_corp) end) as corp_nameincome,(case a.income_sort when 2 then '费用支出'  else '其他收入'end) AS sort_nameincome from x_income a where income_sort='2'  and a.income_corp='" + txtunid.Text.Trim().Replace("'", "''") + @"'  order by a.income_id desc";
             
-            dt = con.getDT(strsql);
+            DataTable dt = con.getDT(strsql);
             bindingSource1.DataSource = dt;
             dv_gridincome.DataSource = dt;
             dv_gridincome.SummaryColumns = new string[] { "income_money" };
@@ -676,7 +670,7 @@ namespace DORTARIA
                 if (!int.TryParse(Convert.ToString(dv_gridincome.CurrentRow.Cells[0].Value), out income_id)) { return; }
                 try
                 {
-                    strsql = string.Format(@"delete from x_income where income_id=" + income_id);
+                    strsql = @"delete from x_income where income_id=" + income_id;
                     con.getExec(strsql);
                     MessageBox.Show("删除成功!");
                     BindData_income();
@@ -755,13 +749,12 @@ namespace DORTARIA
         {
             if (dv_grid.RowCount <= 0) { return; }
             
-            DataTable dt = new DataTable();
             // The left join returns link rows even when the x_file row is missing; cell 0 is the
             // link id corpfile_id, which delete uses, and cell 1 is file_id, which double-click
             // opens.
-            string strsql = string.Format(@"select a.corpfile_id,b.*,(select filesort_name from x_filesort where filesort_id=b.file_sort)as sort_name,(case b.file_attribute when 2 then '私有'  else '公有'end) attribute_name from x_corpfile a left join x_file b on a.file_id=b.file_id where  a.corp_id='" + txtunid.Text.Trim().Replace("'", "''") + @"'  order by b.file_id desc");
+            string strsql = @"select a.corpfile_id,b.*,(select filesort_name from x_filesort where filesort_id=b.file_sort)as sort_name,(case b.file_attribute when 2 then '私有'  else '公有'end) attribute_name from x_corpfile a left join x_file b on a.file_id=b.file_id where  a.corp_id='" + txtunid.Text.Trim().Replace("'", "''") + @"'  order by b.file_id desc";
             
-            dt = con.getDT(strsql);
+            DataTable dt = con.getDT(strsql);
             dv_gridcorpfile.DataSource = dt;
         }
 
@@ -792,7 +785,7 @@ namespace DORTARIA
                 try
                 {
                     // Only the customer-to-file link is deleted; the x_file row stays.
-                    strsql = string.Format(@"delete from x_corpfile where corpfile_id='" + id.Replace("'", "''") + "'");
+                    strsql = @"delete from x_corpfile where corpfile_id='" + id.Replace("'", "''") + "'";
                     con.getExec(strsql);
 
                     MessageBox.Show("操作成功!");

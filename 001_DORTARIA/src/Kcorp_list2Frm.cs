@@ -238,7 +238,6 @@ namespace DORTARIA
             city = this.txtcity.Text.Trim();
             state = this.txtstate.Text.Trim();
 
-            DataTable dt = new DataTable();
 
             string sql1 = "";
 
@@ -335,7 +334,7 @@ namespace DORTARIA
             DataTable _dt = con.getDT(sqlmm);
             lbsum.Text = "共" + _dt.Rows.Count.ToString() + "条记录";
 
-            dt = con.getDT(this.sql);
+            DataTable dt = con.getDT(this.sql);
             bindingSource1.DataSource = dt;
             dv_grid.DataSource = dt;
 
@@ -891,10 +890,9 @@ namespace DORTARIA
             {
                 return;
             }
-            DataTable dt = new DataTable();
 
             this.sql = "select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.linkman_kcorpid) as kcorpname from x_linkman  a where a.linkman_kcorpid='" + this.txtunid.Text.Trim().Replace("'", "''") + "' order by a.linkman_id desc";
-            dt = con.getDT(sql);
+            DataTable dt = con.getDT(sql);
             dv_gridlinkman.DataSource = dt;
         }
 

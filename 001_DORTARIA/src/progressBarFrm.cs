@@ -50,7 +50,7 @@ namespace DORTARIA
                     return;
                 }
                 // 进度条按千分比显示
-                long bytesPerStep = Math.Max(len / 1000, 1);
+                long bytesPerStep = Math.Max(len / progressBar1.Maximum, 1);
                 using (FileStream fs = File.Create(path))
                 {
                     int ReadLength = 0;
@@ -60,7 +60,7 @@ namespace DORTARIA
                     {
                         fs.Write(buffer, 0, ReadLength);
                         StartPos += ReadLength;
-                        progressBar1.Value = (int)Math.Min(StartPos / bytesPerStep, 1000);
+                        progressBar1.Value = (int)Math.Min(StartPos / bytesPerStep, progressBar1.Maximum);
                         Application.DoEvents();
                         buffer = so.ReadFileBtyes(filename, StartPos, ref ReadLength);
                     }

@@ -53,7 +53,7 @@ namespace DORTARIA.Reporting
             }
             // The Reporting\<sort> folder under the program directory must exist, or GetFiles
             // throws.
-            string[] files = Directory.GetFiles(Application.StartupPath.ToString() + "\\Reporting\\" + sort + "\\");
+            string[] files = Directory.GetFiles(Application.StartupPath + "\\Reporting\\" + sort + "\\");
             foreach (string fileFullName in files)
             {
                 if (fileFullName.Substring(fileFullName.LastIndexOf(".") + 1) == "frx")
@@ -82,7 +82,7 @@ namespace DORTARIA.Reporting
             if (result == DialogResult.OK)
             {
                 filename = Convert.ToString(dv_grid.CurrentRow.Cells[0].Value) + ".frx";
-                filepath = Application.StartupPath.ToString() + "\\Reporting\\" + sort + "\\" + filename;
+                filepath = Application.StartupPath + "\\Reporting\\" + sort + "\\" + filename;
                 // If the file is already gone, nothing is deleted and the grid is not reloaded.
                 if (File.Exists(filepath))
                 {
