@@ -96,9 +96,9 @@ namespace DORTARIA
                     // ReadLength. The loop ends when it returns no buffer or a zero length.
                     byte[] buffer = so.ReadFileBtyes(filename, 0, ref ReadLength);
                     int StartPos = 0;
-                    // bytesPerStep is one thousandth of the file size, with a floor of 1. This avoids
-                    // division by zero for files under 1000 bytes. Example: len 2,000,000 gives
-                    // bytesPerStep 2000, so after 1,000,000 bytes stepsDone is 500.
+                    // bytesPerStep is one thousandth of the file size, with a floor of 1. This
+                    // avoids division by zero for files under 1000 bytes. Example: len 2,000,000
+                    // gives bytesPerStep 2000, so after 1,000,000 bytes stepsDone is 500.
                     long bytesPerStep = Math.Max(len / 1000, 1);
                     while (buffer != null && ReadLength > 0)
                     {
@@ -107,8 +107,8 @@ namespace DORTARIA
                         Len += buffer.Length;
                         buffer = so.ReadFileBtyes(filename, StartPos, ref ReadLength);
                         int stepsDone = (int)(StartPos / bytesPerStep);
-                        // The progress picture stays visible until stepsDone reaches 1000, which is the
-                        // whole file.
+                        // The progress picture stays visible until stepsDone reaches 1000, which
+                        // is the whole file.
                         if (stepsDone < 1000)
                         {
                             progressBar1.Visible = true;
